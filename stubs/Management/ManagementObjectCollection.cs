@@ -1,0 +1,9 @@
+// Stand-in for System.Management.ManagementObjectCollection: the instances of a ManagementClass.
+using System.Collections.Generic;
+
+namespace System.Management
+{
+    public class ManagementObjectCollection : List<ManagementObject>
+    {
+    }
+}

@@ -317,6 +317,8 @@ namespace SIMPL_IS
                 r[10] = reader.GetDecimal(10);
                 reader.Close();
             }
+            // The edited amounts change the totals.
+            Nombre();
         }
 
         public void Delete(int id)

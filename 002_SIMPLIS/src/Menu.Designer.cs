@@ -33,6 +33,7 @@ namespace SIMPL_IS
             this.mnuSocietePeriode = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuQuitter = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuBalance = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.lbUtilisateur = new System.Windows.Forms.ToolStripStatusLabel();
             this.lbSociete = new System.Windows.Forms.ToolStripStatusLabel();
@@ -46,7 +47,8 @@ namespace SIMPL_IS
             // 
             this.menuStrip1.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuDossier});
+            this.mnuDossier,
+            this.mnuBalance});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1184, 25);
@@ -81,6 +83,13 @@ namespace SIMPL_IS
             this.mnuQuitter.Size = new System.Drawing.Size(210, 22);
             this.mnuQuitter.Text = "Quitter";
             this.mnuQuitter.Click += new System.EventHandler(this.mnuQuitter_Click);
+            // 
+            // mnuBalance
+            // 
+            this.mnuBalance.Name = "mnuBalance";
+            this.mnuBalance.Size = new System.Drawing.Size(66, 21);
+            this.mnuBalance.Text = "Balance";
+            this.mnuBalance.Click += new System.EventHandler(this.mnuBalance_Click);
             // 
             // statusStrip1
             // 
@@ -154,6 +163,7 @@ namespace SIMPL_IS
         private System.Windows.Forms.ToolStripMenuItem mnuSocietePeriode;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem mnuQuitter;
+        private System.Windows.Forms.ToolStripMenuItem mnuBalance;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel lbUtilisateur;
         private System.Windows.Forms.ToolStripStatusLabel lbSociete;

@@ -31,6 +31,7 @@ namespace Microsoft.Reporting.WinForms
         public void RefreshReport()
         {
             text.Text = string.Join("\r\n", LocalReport.Lines());
+            text.Select(0, 0);
         }
     }
 }

@@ -7,11 +7,6 @@ namespace SIMPL_IS.Tests
 {
     public class StartTests : TestDatabase
     {
-        static T Find<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void Authentification_refuses_a_wrong_password_and_accepts_admin()
         {

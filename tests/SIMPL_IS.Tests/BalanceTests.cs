@@ -1,0 +1,119 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SIMPL_IS.Tests
+{
+    public class BalanceTests : TestDatabase
+    {
+        [Fact]
+        public void A_line_is_added_and_edited_through_Balance_Ligne_with_its_signed_solde()
+        {
+            Periode("1");
+            using (var balance = new Balance())
+            {
+                balance.Show();
+                using (var ligne = new Balance_Ligne { Owner = balance })
+                {
+                    ligne.Show();
+                    Find<TextBox>(ligne, "txtCompte").Text = "61110000";
+                    Find<TextBox>(ligne, "txtIntitule").Text = "Achats";
+                    Find<TextBox>(ligne, "txtANouveauDebit").Text = "100";
+                    Find<TextBox>(ligne, "txtMouvDebit").Text = "250,50";
+                    Find<TextBox>(ligne, "txtMouvCredit").Text = "50.50";
+                    Find<Button>(ligne, "btnOk").PerformClick();
+                }
+                Assert.Equal("300.00", Execute("select solde from is_balance").ToString());
+                Assert.Equal("350.50", Execute("select cumul_debit from is_balance").ToString());
+                Assert.Equal("300.00", Find<TextBox>(balance, "txtSD").Text);
+
+                using (var ligne = new Balance_Ligne { Owner = balance, id = (int)Execute("select id from is_balance") })
+                {
+                    ligne.Show();
+                    Assert.Equal("250.50", Find<TextBox>(ligne, "txtMouvDebit").Text);
+                    Find<TextBox>(ligne, "txtMouvCredit").Text = "500";
+                    Find<Button>(ligne, "btnOk").PerformClick();
+                }
+                Assert.Equal("-149.50", Execute("select solde from is_balance").ToString());
+                Assert.Equal("149.50", Execute("select solde_crediteur from is_balance").ToString());
+                Assert.Equal("149.50", Find<TextBox>(balance, "txtSC").Text);
+            }
+        }
+
+        [Fact]
+        public void The_search_box_filters_on_account_and_label()
+        {
+            Periode("1");
+            Balance();
+            using (var balance = new Balance())
+            {
+                balance.Show();
+                var grid = Find<DataGridView>(balance, "grid");
+                Find<TextBox>(balance, "txtRecherche").Text = "2832";
+                Assert.Single(grid.Rows);
+                Find<TextBox>(balance, "txtRecherche").Text = "banq";
+                Assert.Equal("51410000", grid.Rows[0].Cells["clNom"].Value);
+                Find<TextBox>(balance, "txtRecherche").Text = "";
+                Assert.Equal(4, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void Importing_a_workbook_replaces_the_period_balance()
+        {
+            Periode("1");
+            Execute("insert into is_balance(compte,periode) values('99999999'," + Data.ID_Periode + ")");
+            using (var f = new Balance_Importation())
+            {
+                f.Show();
+                Find<TextBox>(f, "txtFichier").Text = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "balance.xlsx");
+                Find<Button>(f, "btnOk").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            Assert.Equal(4L, Execute("select count(*) from is_balance"));
+            Assert.Equal(0L, Execute("select count(*) from is_balance where compte='99999999'"));
+            Assert.Equal("-50000.00", Execute("select solde from is_balance where compte='28321000'").ToString());
+        }
+
+        [Fact]
+        public void Imprimer_shows_the_balance_lines_in_the_viewer()
+        {
+            Periode("1");
+            Balance();
+            using (var f = new Balance_Etat())
+            {
+                f.Show();
+                string report = Find<Control>(f, "reportViewer1").Controls[0].Text;
+                Assert.Contains("raisonSociale = Atlas SA", report);
+                Assert.Contains("51410000 | Banque", report);
+            }
+        }
+
+        [Fact]
+        public void Traitement_recalculates_the_tables_of_the_period()
+        {
+            Periode("1");
+            Balance();
+            using (var f = new Traitement())
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+            Assert.Equal(500000m, Cellule(208));
+            Assert.Equal(450000m, Cellule(222));
+        }
+
+        [Fact]
+        public void Calculer_turns_the_balance_into_cells_of_the_normal_and_simplified_actif()
+        {
+            Periode("1");
+            Balance();
+            var calcul = new Calculer();
+            calcul.Load();
+            calcul.Tab_Actif();
+            calcul.Tab_Actif_S();
+            calcul.UnLoad();
+            // Gross, depreciation (a credit balance counted positive) and net of the buildings.
+            Assert.Equal(new[] { 500000m, 50000m, 450000m }, new[] { Cellule(208), Cellule(215), Cellule(222) });
+            Assert.Equal(new[] { 500000m, 50000m, 450000m }, new[] { Cellule(4592), Cellule(4593), Cellule(4594) });
+        }
+    }
+}

@@ -1,4 +1,3 @@
-using DAL;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

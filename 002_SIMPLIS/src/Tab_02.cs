@@ -12,7 +12,6 @@ namespace SIMPL_IS
         SqlCommand command;
         double dec;
         decimal xx;
-        System.ComponentModel.IContainer components;
         Label label1;
         TextBox t11176;
         TextBox t11177;

@@ -90,6 +90,9 @@ namespace System.Data.SqlClient
             {
                 schema.Rows[i]["DataType"] = GetFieldType(i);
                 schema.Rows[i]["IsReadOnly"] = false;
+                // The outer side of a LEFT JOIN gives NULLs in a NOT NULL column, and SQL Server
+                // reports such columns nullable.
+                schema.Rows[i]["AllowDBNull"] = true;
             }
             return schema;
         }

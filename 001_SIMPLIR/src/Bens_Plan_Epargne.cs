@@ -280,6 +280,7 @@ namespace SIMPL_IR
             }
 
             table.Rows.Add(row);
+            Nombre();
         }
 
         public void Update(int id)

@@ -506,6 +506,7 @@ namespace SIMPL_IR
 			this.grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			this.grid.Size = new System.Drawing.Size(783, 401);
 			this.grid.TabIndex = 19;
+			this.grid.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.grid_CellMouseDoubleClick);
 			this.grid.MouseDown += new MouseEventHandler(this.grid_MouseDown);
 			// 
 			// contextMenuStrip1

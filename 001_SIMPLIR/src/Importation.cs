@@ -57,7 +57,7 @@ namespace SIMPL_IR
 
         /// <summary>
         /// Inserts the rows of the workbook's first sheet and returns their number. Empty rows are
-        /// skipped; a missing or empty cell gives NULL.
+        /// skipped; a missing or empty cell gives an empty text (the text columns are NOT NULL).
         /// </summary>
         internal int Importer(string fichier)
         {
@@ -82,7 +82,7 @@ namespace SIMPL_IR
                         {
                             object valeur = i < reader.FieldCount ? reader.GetValue(i) : null;
                             vide = vide && (valeur == null || valeur.ToString().Trim().Equals(""));
-                            command.Parameters.AddWithValue("@p" + i, valeur ?? DBNull.Value);
+                            command.Parameters.AddWithValue("@p" + i, valeur ?? "");
                         }
                         command.Parameters.AddWithValue("@periode_id", Data.ID_Periode);
                         if (!vide)

@@ -1,5 +1,6 @@
 extern alias app;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using SqlConnection = app::System.Data.SqlClient.SqlConnection;
@@ -56,6 +57,30 @@ namespace SIMPL_IS.Tests
         protected decimal Cellule(int code)
         {
             return Convert.ToDecimal(Execute("select valeur from is_cellules_valeur where periode=" + Data.ID_Periode + " and code_cellule=" + code));
+        }
+
+        /// <summary>
+        /// Runs action and answers each message box it opens with answer; returns their captions.
+        /// </summary>
+        protected static List<string> Repondre(DialogResult answer, Action action)
+        {
+            var captions = new List<string>();
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open.Modal)
+                        {
+                            captions.Add(open.Text);
+                            open.DialogResult = answer;
+                            return;
+                        }
+                };
+                timer.Start();
+                action();
+            }
+            return captions;
         }
 
         protected static T Find<T>(Control f, string name) where T : Control

@@ -341,11 +341,11 @@ CREATE TABLE tva_periode (
   periode VARCHAR(50) NOT NULL                  -- label (GetString), not an FK
 );
 
-CREATE TABLE tva_fournisseur (                  -- nullable: view_tva_achat reads it through a LEFT JOIN
+CREATE TABLE tva_fournisseur (
   id     INTEGER PRIMARY KEY,
-  nom    VARCHAR(200),
-  num_if VARCHAR(20) DEFAULT '',
-  ice    VARCHAR(20) DEFAULT ''
+  nom    VARCHAR(200) NOT NULL,
+  num_if VARCHAR(20)  NOT NULL DEFAULT '',
+  ice    VARCHAR(20)  NOT NULL DEFAULT ''
 );
 
 CREATE TABLE tva_achat (

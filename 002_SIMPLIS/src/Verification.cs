@@ -1,11 +1,124 @@
-using DevComponents.AdvTree;
-using SIMPL_IS.Metier;
 using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Threading;
 using System.Windows.Forms;
 namespace SIMPL_IS
 {
 	public partial class Verification : Form
 	{
+		private System.ComponentModel.IContainer components = null;
+		SqlConnection connection;
+		SqlCommand command;
+		ShowProgress frmShowProgress;
+		object obj;
+
+		private void btnFermer_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		/// <summary>
+		/// Turns a box red when its text is anything other than zero formatted with "N2"; a box
+		/// once flagged stays red.
+		/// </summary>
+		private void Alerte(TextBox tb)
+		{
+			if (tb.Text.Equals((0).ToString("N2")) == false)
+			{
+				tb.BackColor = System.Drawing.Color.Red;
+			}
+		}
+
+		/// <summary>
+		/// Runs every check on one open connection while the progress window shows, as
+		/// Verification_S does.
+		/// </summary>
+		private void F_Verification_Load(object sender, EventArgs e)
+		{
+			StartProgress();
+			using (connection = new SqlConnection())
+			{
+				connection.ConnectionString = Program.connectionString;
+				using (command = new SqlCommand())
+				{
+					command.Connection = connection;
+					command.CommandType = CommandType.Text;
+					connection.Open();
+					verifier();
+					connection.Close();
+				}
+			}
+			CloseProgress();
+		}
+
+		private void StartProgress()
+		{
+			frmShowProgress = new ShowProgress();
+			this.ShowProgress();
+		}
+
+		/// <summary>
+		/// Shows the progress window modally on a second thread, which owns its message loop.
+		/// </summary>
+		private void ShowProgress()
+		{
+			try
+			{
+				if (this.InvokeRequired)
+				{
+					try
+					{
+						frmShowProgress.ShowDialog();
+						return;
+					}
+					catch (Exception)
+					{
+						return;
+					}
+				}
+				var t = new System.Threading.Thread(this.ShowProgress) { IsBackground = false };
+				t.Start();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		/// <summary>
+		/// The first column of the first row of a query on the open connection; no row or NULL gives 0.
+		/// </summary>
+		private double ValeurDouble(string requete)
+		{
+			command.CommandText = requete;
+			obj = command.ExecuteScalar();
+			if (obj == null || obj is DBNull)
+			{
+				return 0;
+			}
+			return Convert.ToDouble(obj);
+		}
+
+		private void F_Verification_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			this.Dispose();
+		}
+
+		/// <summary>
+		/// Closes the progress window on its own thread. Under Mono no window is created while Load
+		/// runs: the window then gets its handle afterwards and closes once shown.
+		/// </summary>
+		private void CloseProgress()
+		{
+			Thread.Sleep(200);
+			if (!frmShowProgress.IsHandleCreated)
+			{
+				frmShowProgress.Shown += (s, e) => frmShowProgress.Close();
+				return;
+			}
+			frmShowProgress.Invoke(new Action(frmShowProgress.Close));
+		}
+
 		/// <summary>
 		/// Fills every pair on the form for the period in Data.ID_Periode. The first box of a row
 		/// holds one figure and the second holds the figure it should match. The d box holds first

@@ -289,16 +289,5 @@ namespace SIMPL_IS
             d58.Text = (Convert.ToDouble(t58_1.Text) - Convert.ToDouble(t58_2.Text)).ToString("N2");
             Alerte(d58);
         }
-        protected override void Dispose(bool disposing)
-        {
-            // disposing is false when called from a finalizer, and the managed components are then
-            // left alone. components can be null when the designer added none. base.Dispose runs
-            // in both cases.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -304,12 +304,14 @@ CREATE TABLE is_tab_07 (                        -- [ord] Tab_07_Row.cs:35-55
   periode  INT NOT NULL REFERENCES is_periode(id)
 );
 
--- is_tab_10/11/16/18/19: the columns that the code reads.
-CREATE TABLE is_tab_10 (id INTEGER PRIMARY KEY,
+-- is_tab_10/11/16/18/19: the columns that the code reads, with their types, among plain
+-- champsN columns that the list forms (Tab_Liste) edit.
+CREATE TABLE is_tab_10 (id INTEGER PRIMARY KEY, champs1 VARCHAR(200), champs2 VARCHAR(200),
   champs3 DECIMAL(18,2), champs4 DECIMAL(18,2), champs5 DECIMAL(18,2),
   champs6 DECIMAL(18,2), champs7 DECIMAL(18,2), champs8 DECIMAL(18,2),
   periode INT NOT NULL REFERENCES is_periode(id));
-CREATE TABLE is_tab_11 (id INTEGER PRIMARY KEY, champs6 DECIMAL(18,2), periode INT NOT NULL REFERENCES is_periode(id));
+CREATE TABLE is_tab_11 (id INTEGER PRIMARY KEY, champs1 VARCHAR(200), champs2 VARCHAR(200), champs3 VARCHAR(200),
+  champs4 VARCHAR(200), champs5 VARCHAR(200), champs6 DECIMAL(18,2), periode INT NOT NULL REFERENCES is_periode(id));
 CREATE TABLE is_tab_13 (
   id       INTEGER PRIMARY KEY,                 -- SCOPE_IDENTITY, Rows.Find
   champs1  VARCHAR(200) NOT NULL DEFAULT '',    -- Nom et prenom
@@ -326,9 +328,14 @@ CREATE TABLE is_tab_13 (
   champs12 VARCHAR(50)  NOT NULL DEFAULT '',    -- N carte d'etranger
   periode  INT NOT NULL REFERENCES is_periode(id)
 );
-CREATE TABLE is_tab_16 (id INTEGER PRIMARY KEY, champs3 DECIMAL(18,2), champs8 DECIMAL(18,2), champs9 DECIMAL(18,2), periode INT NOT NULL REFERENCES is_periode(id));
-CREATE TABLE is_tab_18 (id INTEGER PRIMARY KEY, periode INT NOT NULL REFERENCES is_periode(id));
-CREATE TABLE is_tab_19 (id INTEGER PRIMARY KEY, champs11 DECIMAL(18,2), periode INT NOT NULL REFERENCES is_periode(id));
+CREATE TABLE is_tab_16 (id INTEGER PRIMARY KEY, champs1 VARCHAR(200), champs2 VARCHAR(200), champs3 DECIMAL(18,2),
+  champs4 VARCHAR(200), champs5 VARCHAR(200), champs6 VARCHAR(200), champs7 VARCHAR(200),
+  champs8 DECIMAL(18,2), champs9 DECIMAL(18,2), periode INT NOT NULL REFERENCES is_periode(id));
+CREATE TABLE is_tab_18 (id INTEGER PRIMARY KEY, champs1 VARCHAR(200), champs2 VARCHAR(200), champs3 VARCHAR(200),
+  champs4 VARCHAR(200), champs5 VARCHAR(200), periode INT NOT NULL REFERENCES is_periode(id));
+CREATE TABLE is_tab_19 (id INTEGER PRIMARY KEY, champs1 VARCHAR(200), champs2 VARCHAR(200), champs3 VARCHAR(200),
+  champs4 VARCHAR(200), champs5 VARCHAR(200), champs6 VARCHAR(200), champs7 VARCHAR(200), champs8 VARCHAR(200),
+  champs9 VARCHAR(200), champs10 VARCHAR(200), champs11 DECIMAL(18,2), periode INT NOT NULL REFERENCES is_periode(id));
 CREATE TABLE is_tab_26_annexe_1 (id INTEGER PRIMARY KEY, periode INT NOT NULL REFERENCES is_periode(id));
 CREATE TABLE is_tab_26_annexe_2 (id INTEGER PRIMARY KEY, taux DECIMAL(18,2) NOT NULL, montant DECIMAL(18,2) NOT NULL, periode INT NOT NULL REFERENCES is_periode(id));
 

@@ -34,6 +34,7 @@ namespace SIMPL_IS
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuQuitter = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuBalance = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLiasse = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.lbUtilisateur = new System.Windows.Forms.ToolStripStatusLabel();
             this.lbSociete = new System.Windows.Forms.ToolStripStatusLabel();
@@ -48,7 +49,8 @@ namespace SIMPL_IS
             this.menuStrip1.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuDossier,
-            this.mnuBalance});
+            this.mnuBalance,
+            this.mnuLiasse});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1184, 25);
@@ -90,6 +92,13 @@ namespace SIMPL_IS
             this.mnuBalance.Size = new System.Drawing.Size(66, 21);
             this.mnuBalance.Text = "Balance";
             this.mnuBalance.Click += new System.EventHandler(this.mnuBalance_Click);
+            // 
+            // mnuLiasse
+            // 
+            this.mnuLiasse.Name = "mnuLiasse";
+            this.mnuLiasse.Size = new System.Drawing.Size(98, 21);
+            this.mnuLiasse.Text = "Liasse fiscale";
+            this.mnuLiasse.Click += new System.EventHandler(this.mnuLiasse_Click);
             // 
             // statusStrip1
             // 
@@ -164,6 +173,7 @@ namespace SIMPL_IS
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem mnuQuitter;
         private System.Windows.Forms.ToolStripMenuItem mnuBalance;
+        private System.Windows.Forms.ToolStripMenuItem mnuLiasse;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel lbUtilisateur;
         private System.Windows.Forms.ToolStripStatusLabel lbSociete;

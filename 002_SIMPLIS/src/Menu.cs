@@ -25,6 +25,7 @@ namespace SIMPL_IS
                 : string.Format("Période : {0} (du {1} au {2}, modèle {3})", Data.Nom_Periode, Data.Date_Debut, Data.Date_Fin, Data.ID_Modele.Equals("1") ? "normal" : "simplifié");
             // No screen that reads a période opens before one is chosen.
             mnuBalance.Enabled = Data.ID_Periode != null;
+            mnuLiasse.Enabled = Data.ID_Periode != null;
         }
 
         /// <summary>
@@ -57,6 +58,14 @@ namespace SIMPL_IS
         private void mnuBalance_Click(object sender, EventArgs e)
         {
             show_form(new Balance());
+        }
+
+        private void mnuLiasse_Click(object sender, EventArgs e)
+        {
+            if (Data.ID_Modele.Equals("1"))
+                show_form(new Liasse_Fiscale_N());
+            else
+                show_form(new Liasse_Fiscale_S());
         }
 
         private void mnuQuitter_Click(object sender, EventArgs e)

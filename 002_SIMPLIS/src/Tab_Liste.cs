@@ -35,8 +35,14 @@ namespace SIMPL_IS
             lignes.Columns["id"].AutoIncrement = true;
             lignes.Columns["id"].AutoIncrementSeed = -1;
             lignes.Columns["id"].AutoIncrementStep = -1;
+            // Mono's grid fails to rebind while it shows its new-row line, so the line is removed
+            // for the rebinding.
+            bool ajout = grid.AllowUserToAddRows;
+            grid.AllowUserToAddRows = false;
+            grid.DataSource = null;
             grid.Columns.Clear();
             grid.DataSource = lignes;
+            grid.AllowUserToAddRows = ajout;
             grid.Columns["id"].Visible = false;
             grid.Columns["periode"].Visible = false;
         }

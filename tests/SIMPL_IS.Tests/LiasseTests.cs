@@ -60,18 +60,15 @@ namespace SIMPL_IS.Tests
             using (var f = new Tab_19())
             {
                 f.Show();
-                var lignes = (DataTable)Find<DataGridView>(f, "grid").DataSource;
-                DataRow ligne = lignes.NewRow();
+                f.toolStrip1.Items["btnModifier"].PerformClick();
+                var grid = Find<DataGridView>(f, "grid");
+                DataRow ligne = ((DataTable)grid.DataSource).NewRow();
                 ligne["champs1"] = "Local Casablanca";
-                lignes.Rows.Add(ligne);
+                ((DataTable)grid.DataSource).Rows.Add(ligne);
                 f.Enregistrer();
-            }
-            using (var f = new Tab_19())
-            {
-                f.Show();
-                var ligne = Find<DataGridView>(f, "grid").Rows[0];
-                Assert.Equal("Local Casablanca", ligne.Cells["champs1"].Value);
-                ligne.Cells["champs11"].Value = 900m;
+                f.Charger();
+                Assert.Equal("Local Casablanca", grid.Rows[0].Cells["champs1"].Value);
+                grid.Rows[0].Cells["champs11"].Value = 900m;
                 f.Enregistrer();
             }
             Assert.Equal(900m, Execute("select champs11 from is_tab_19 where periode=" + Data.ID_Periode));

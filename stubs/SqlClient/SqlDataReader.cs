@@ -93,6 +93,9 @@ namespace System.Data.SqlClient
                 // The outer side of a LEFT JOIN gives NULLs in a NOT NULL column, and SQL Server
                 // reports such columns nullable.
                 schema.Rows[i]["AllowDBNull"] = true;
+                // An INTEGER PRIMARY KEY numbers its rows, as an identity column does.
+                if ((bool)schema.Rows[i]["IsKey"] && GetFieldType(i) == typeof(int))
+                    schema.Rows[i]["IsAutoIncrement"] = true;
             }
             return schema;
         }

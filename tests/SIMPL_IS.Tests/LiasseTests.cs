@@ -78,10 +78,6 @@ namespace SIMPL_IS.Tests
         public void ExportPDF_writes_the_cover_and_one_pdf_per_table_into_Bilan_PDF()
         {
             Periode("1");
-            // Annex rows: an empty annex gets a blank row that the SQLite stand-in refuses (its key is not auto-increment).
-            foreach (int code in new[] { 821, 824, 827, 829 })
-                Execute("insert into is_tab_03_annexe(designation,montant,code,periode) values('Amende',100," + code + "," + Data.ID_Periode + ")");
-            Execute("insert into is_tab_26_annexe_2(taux,montant,periode) values(10,500," + Data.ID_Periode + ")");
             string dossier = Path.Combine(Path.GetDirectoryName(file), Path.GetFileNameWithoutExtension(file), "Bilan PDF");
             Directory.CreateDirectory(dossier);
             using (var f = new ExportPDF())

@@ -2,7 +2,7 @@
 // display and zoom settings the code passes to the viewer, which the plain-text stand-in ignores.
 namespace Microsoft.Reporting.WinForms
 {
-    public enum DisplayMode { Normal, PrintLayout }
+    public enum DisplayMode { PrintLayout }
 
     public enum ZoomMode { FullPage, PageWidth, Percent }
 }

@@ -18,11 +18,6 @@ namespace System.Data.SqlClient
 
         public string ConnectionString { get; set; }
 
-        public ConnectionState State
-        {
-            get { return Inner == null ? ConnectionState.Closed : ConnectionState.Open; }
-        }
-
         public void Open()
         {
             if (Inner != null)

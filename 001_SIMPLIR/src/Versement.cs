@@ -18,6 +18,8 @@ namespace SIMPL_IR
         /// 0 means a new record: Load skips reading, and Save inserts instead of updating.
         /// </summary>
         public int id;
+        // Mono's ShowDialog replaces Form.Owner with the active window: the list that opens this editor is kept here.
+        public new Form Owner { get; set; }
         decimal xx;
 
         public Versement()

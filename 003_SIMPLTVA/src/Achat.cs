@@ -17,6 +17,8 @@ namespace SIMPL_TVA
         /// 0 means a new record: Load skips reading, and Save inserts instead of updating.
         /// </summary>
         public int id;
+        // Mono's ShowDialog replaces Form.Owner with the active window: the list that opens this editor is kept here.
+        public new Form Owner { get; set; }
         /// <summary>
         /// 0 means no supplier.
         /// </summary>

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using SIMPL.Tests;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -43,49 +44,57 @@ namespace SIMPL_IR.Tests
         [Fact]
         public void The_plan_epargne_editor_adds_a_row_to_the_list_and_its_count()
         {
-            using (var list = new Bens_Plan_Epargne())
-            using (var f = new Ben_Plan_Epargne { Owner = list })
+            Modal.Executer(new Menu(), menu =>
             {
-                list.Show();
-                f.Show();
-                Saisir(f, "txtNom", "Idrissi", "txtPrenom", "Omar", "txtPlan", "PL-9", "txtAbondement", "3000");
-                Find<NumericUpDown>(f, "numDuree").Value = 5;
-                Find<Button>(f, "btnOk").PerformClick();
+                var list = new Bens_Plan_Epargne();
+                menu.show_form(list);
+                Modal.Dialogue<Ben_Plan_Epargne>(() => Modal.Cliquer(list, "toolStripButton2"), f =>
+                {
+                    Saisir(f, "txtNom", "Idrissi", "txtPrenom", "Omar", "txtPlan", "PL-9", "txtAbondement", "3000");
+                    Find<NumericUpDown>(f, "numDuree").Value = 5;
+                    Find<Button>(f, "btnOk").PerformClick();
+                });
                 Assert.Equal("( 1 ) lignes trouvées.", Nombre(list));
-                Assert.Equal(3000m, Execute("select mtAbondement from ir_bens_plan_epargne where numPlan='PL-9' and duree=5 and periode_id=1"));
-            }
+            });
+            Assert.Equal(3000m, Execute("select mtAbondement from ir_bens_plan_epargne where numPlan='PL-9' and duree=5 and periode_id=1"));
         }
 
         [Fact]
         public void The_versement_editor_updates_the_row_it_opens()
         {
             Execute("insert into ir_versement(mois,reference,date_versement,ref_moyen_paiement,num_quittance,periode_id) values(1,'V-JAN','2024-02-10','CH','Q1',1)");
-            using (var list = new Versements())
-            using (var f = new Versement { Owner = list, id = 1 })
+            Modal.Executer(new Menu(), menu =>
             {
-                list.Show();
-                f.Show();
-                Assert.Equal("V-JAN", Find<TextBox>(f, "txtReference").Text);
-                Saisir(f, "txtReference", "V-FEV", "txtTotal", "1500.50");
-                Find<Button>(f, "btnOk").PerformClick();
-                Assert.Equal("V-FEV", Find<DataGridView>(list, "grid").Rows[0].Cells[2].Value);
-                Assert.Equal(1500.5m, Execute("select total_verse from ir_versement where id=1"));
-            }
+                var list = new Versements();
+                menu.show_form(list);
+                var grid = Find<DataGridView>(list, "grid");
+                grid.Rows[0].Selected = true;
+                Modal.Dialogue<Versement>(() => Modal.Cliquer(list, "btnModifier"), f =>
+                {
+                    Assert.Equal("V-JAN", Find<TextBox>(f, "txtReference").Text);
+                    Saisir(f, "txtReference", "V-FEV", "txtTotal", "1500.50");
+                    Find<Button>(f, "btnOk").PerformClick();
+                });
+                Assert.Equal("V-FEV", grid.Rows[0].Cells[2].Value);
+            });
+            Assert.Equal(1500.5m, Execute("select total_verse from ir_versement where id=1"));
         }
 
         [Fact]
         public void The_permanent_editor_fills_the_columns_the_xml_reads()
         {
-            using (var list = new Permanents())
-            using (var f = new Permanent { Owner = list })
+            Modal.Executer(new Menu(), menu =>
             {
-                list.Show();
-                f.Show();
-                Saisir(f, "txtNom", "Alaoui", "txtPrenom", "Karim", "txtCNI", "BE1", "txtMatricule", "M01", "txtSituation", "C", "txtTaux", "TPP.20", "txtIR", "150.25");
-                Find<Button>(f, "btnOk").PerformClick();
+                var list = new Permanents();
+                menu.show_form(list);
+                Modal.Dialogue<Permanent>(() => Modal.Cliquer(list, "btnAjouter"), f =>
+                {
+                    Saisir(f, "txtNom", "Alaoui", "txtPrenom", "Karim", "txtCNI", "BE1", "txtMatricule", "M01", "txtSituation", "C", "txtTaux", "TPP.20", "txtIR", "150.25");
+                    Find<Button>(f, "btnOk").PerformClick();
+                });
                 Assert.Equal("Alaoui Karim", Find<DataGridView>(list, "grid").Rows[0].Cells["clNom"].Value);
-                Assert.Equal("TPP.20", Execute("select refTaux from ir_permanent where numCNI='BE1' and numMatricule='M01' and refSituationFamiliale='C' and irPreleve=150.25 and periode_id=1"));
-            }
+            });
+            Assert.Equal("TPP.20", Execute("select refTaux from ir_permanent where numCNI='BE1' and numMatricule='M01' and refSituationFamiliale='C' and irPreleve=150.25 and periode_id=1"));
         }
 
         [Fact]

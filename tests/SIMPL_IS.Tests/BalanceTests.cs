@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using SIMPL.Tests;
 using Xunit;
 
 namespace SIMPL_IS.Tests
@@ -11,34 +12,34 @@ namespace SIMPL_IS.Tests
         public void A_line_is_added_and_edited_through_Balance_Ligne_with_its_signed_solde()
         {
             Periode("1");
-            using (var balance = new Balance())
+            Modal.Executer(new Menu(), menu =>
             {
-                balance.Show();
-                using (var ligne = new Balance_Ligne { Owner = balance })
+                var balance = new Balance();
+                menu.show_form(balance);
+                Modal.Dialogue<Balance_Ligne>(() => Modal.Cliquer(balance, "btnAjouter"), ligne =>
                 {
-                    ligne.Show();
                     Find<TextBox>(ligne, "txtCompte").Text = "61110000";
                     Find<TextBox>(ligne, "txtIntitule").Text = "Achats";
                     Find<TextBox>(ligne, "txtANouveauDebit").Text = "100";
                     Find<TextBox>(ligne, "txtMouvDebit").Text = "250,50";
                     Find<TextBox>(ligne, "txtMouvCredit").Text = "50.50";
                     Find<Button>(ligne, "btnOk").PerformClick();
-                }
+                });
                 Assert.Equal("300.00", Execute("select solde from is_balance").ToString());
                 Assert.Equal("350.50", Execute("select cumul_debit from is_balance").ToString());
                 Assert.Equal("300.00", Find<TextBox>(balance, "txtSD").Text);
 
-                using (var ligne = new Balance_Ligne { Owner = balance, id = (int)Execute("select id from is_balance") })
+                Find<DataGridView>(balance, "grid").Rows[0].Selected = true;
+                Modal.Dialogue<Balance_Ligne>(() => Modal.Cliquer(balance, "btnModifier"), ligne =>
                 {
-                    ligne.Show();
                     Assert.Equal("250.50", Find<TextBox>(ligne, "txtMouvDebit").Text);
                     Find<TextBox>(ligne, "txtMouvCredit").Text = "500";
                     Find<Button>(ligne, "btnOk").PerformClick();
-                }
+                });
                 Assert.Equal("-149.50", Execute("select solde from is_balance").ToString());
                 Assert.Equal("149.50", Execute("select solde_crediteur from is_balance").ToString());
                 Assert.Equal("149.50", Find<TextBox>(balance, "txtSC").Text);
-            }
+            });
         }
 
         [Fact]

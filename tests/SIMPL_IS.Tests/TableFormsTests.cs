@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using SIMPL.Tests;
 using Xunit;
 
 namespace SIMPL_IS.Tests
@@ -47,59 +49,68 @@ namespace SIMPL_IS.Tests
             Assert.Equal(100000m, Cellule(11183));
         }
 
+        /// <summary>
+        /// The table at index in the liasse, hosted in the main window as the Liasse fiscale menu does.
+        /// </summary>
+        static T Table<T>(Menu menu, int index) where T : Form
+        {
+            var liasse = new Liasse_Fiscale_N();
+            menu.show_form(liasse);
+            Find<ListBox>(liasse, "lb_tables").SelectedIndex = index;
+            return Find<Panel>(liasse, "panel2").Controls.OfType<T>().Single();
+        }
+
         [Fact]
         public void Tab_13_rows_round_trip_through_Tab_13_Row()
         {
             Periode("1");
-            using (var liste = new Tab_13())
+            Modal.Executer(new Menu(), menu =>
             {
-                liste.Show();
-                using (var f = new Tab_13_Row { Owner = liste })
+                var liste = Table<Tab_13>(menu, 13);
+                Modal.Dialogue<Tab_13_Row>(() => Modal.Cliquer(liste, "toolStripButton1"), f =>
                 {
-                    f.Show();
                     Find<TextBox>(f, "ttxCmp1").Text = "Alami Karim";
                     Find<TextBox>(f, "ttxCmp6").Text = "100";
                     Find<TextBox>(f, "ttxCmp8").Text = "10000,50";
                     Find<Button>(f, "btnOk").PerformClick();
-                }
-                int id = (int)Execute("select id from is_tab_13");
-                using (var f = new Tab_13_Row { Owner = liste, id = id })
+                });
+                var grid = Find<DataGridView>(liste, "grid");
+                grid.Rows[0].Selected = true;
+                Modal.Dialogue<Tab_13_Row>(() => Modal.Cliquer(liste, "toolStripButton2"), f =>
                 {
-                    f.Show();
                     Assert.Equal("10000.50", Find<TextBox>(f, "ttxCmp8").Text);
                     Find<TextBox>(f, "ttxCmp6").Text = "120";
                     Find<Button>(f, "btnOk").PerformClick();
-                }
-                Assert.Equal(120, Find<DataGridView>(liste, "grid").Rows[0].Cells["Column6"].Value);
-            }
+                });
+                Assert.Equal(120, grid.Rows[0].Cells["Column6"].Value);
+            });
         }
 
         [Fact]
         public void Tab_07_rows_round_trip_through_Tab_07_Row()
         {
             Periode("1");
-            using (var liste = new Tab_07())
+            Modal.Executer(new Menu(), menu =>
             {
-                liste.Show();
-                using (var f = new Tab_07_Row { Owner = liste })
+                var liste = Table<Tab_07>(menu, 7);
+                Modal.Dialogue<Tab_07_Row>(() => Modal.Cliquer(liste, "toolStripButton1"), f =>
                 {
-                    f.Show();
                     Find<TextBox>(f, "ttxCmp1").Text = "Camion";
                     Find<TextBox>(f, "ttxCmp3").Text = "36";
                     Find<TextBox>(f, "ttxCmp7").Text = "12000.5";
                     Find<Button>(f, "btnOk").PerformClick();
-                }
+                });
                 var grid = Find<DataGridView>(liste, "grid");
                 Assert.Equal("Camion", grid.Rows[0].Cells["Column1"].Value);
-                using (var f = new Tab_07_Row { Owner = liste, id = (int)grid.Rows[0].Cells["clId"].Value })
+                grid.Rows[0].Selected = true;
+                Modal.Dialogue<Tab_07_Row>(() => Modal.Cliquer(liste, "toolStripButton2"), f =>
                 {
-                    f.Show();
                     Assert.Equal("12000.50", Find<TextBox>(f, "ttxCmp7").Text);
                     Find<TextBox>(f, "ttxCmp7").Text = "9000";
                     Find<Button>(f, "btnOk").PerformClick();
-                }
+                });
                 Assert.Equal(9000m, grid.Rows[0].Cells["Column7"].Value);
-            }
+            });
             Assert.Equal(9000m, Convert.ToDecimal(Execute("select champs7 from is_tab_07")));
         }
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
+using SIMPL.Tests;
 using Xunit;
 
 namespace SIMPL_TVA.Tests
@@ -36,51 +37,65 @@ namespace SIMPL_TVA.Tests
             return achats;
         }
 
+        /// <summary>
+        /// The purchases list hosted in the main window, as TVA > Déductions (achats) opens it.
+        /// </summary>
+        static Achats Liste(Menu menu)
+        {
+            var achats = new Achats();
+            menu.show_form(achats);
+            return achats;
+        }
+
         [Fact]
         public void Ajouter_saves_two_purchases_with_the_supplier_picked()
         {
             Periode();
-            using (var achats = Liste())
             using (var fournisseurs = new Fournisseur_Recherche())
-            using (var achat = new Achat { Owner = achats })
             {
                 fournisseurs.Show();
                 Find<TextBox>(fournisseurs, "txtNom").Text = "Bureau Plus";
                 Find<Button>(fournisseurs, "btnAjouter").PerformClick();
                 Find<Button>(fournisseurs, "btnOk").PerformClick();
                 Assert.Equal("Bureau Plus", fournisseurs.nom);
-
-                achat.id_fournisseur = fournisseurs.id_fournisseur;
-                achat.Show();
-                Find<TextBox>(achat, "txtNumFacture").Text = "F-1";
-                Find<TextBox>(achat, "txtMontantHT").Text = "100";
-                Find<ToolStrip>(achat, "toolStrip1").Items["btnEnregistrerNouveau"].PerformClick();
-                Find<TextBox>(achat, "txtNumFacture").Text = "F-2";
-                Find<ComboBox>(achat, "cbTaux").Text = "10";
-                Find<Button>(achat, "btnOk").PerformClick();
-
-                Assert.Equal(new[] { "F-1", "F-2" }, Column(achats, "N° facture"));
-                Assert.Equal(new[] { "Bureau Plus", "Bureau Plus" }, Column(achats, "Fournisseur"));
-                Assert.Equal(10m, Execute("select taux_taxe from tva_achat where num_facture='F-2'"));
+                Modal.Executer(new Menu(), menu =>
+                {
+                    var achats = Liste(menu);
+                    Modal.Dialogue<Achat>(() => Modal.Cliquer(achats, "btnAjouter"), achat =>
+                    {
+                        achat.id_fournisseur = fournisseurs.id_fournisseur;
+                        Find<TextBox>(achat, "txtNumFacture").Text = "F-1";
+                        Find<TextBox>(achat, "txtMontantHT").Text = "100";
+                        Find<ToolStrip>(achat, "toolStrip1").Items["btnEnregistrerNouveau"].PerformClick();
+                        Find<TextBox>(achat, "txtNumFacture").Text = "F-2";
+                        Find<ComboBox>(achat, "cbTaux").Text = "10";
+                        Find<Button>(achat, "btnOk").PerformClick();
+                    });
+                    Assert.Equal(new[] { "F-1", "F-2" }, Column(achats, "N° facture"));
+                    Assert.Equal(new[] { "Bureau Plus", "Bureau Plus" }, Column(achats, "Fournisseur"));
+                });
             }
+            Assert.Equal(10m, Execute("select taux_taxe from tva_achat where num_facture='F-2'"));
         }
 
         [Fact]
         public void Modifier_updates_the_row_and_the_list()
         {
             Periode();
-            int id = Achat("F-1", 20, 100);
-            using (var achats = Liste())
-            using (var achat = new Achat { Owner = achats, id = id })
+            Achat("F-1", 20, 100);
+            Modal.Executer(new Menu(), menu =>
             {
-                achat.Show();
-                Assert.Equal("100.00", Find<TextBox>(achat, "txtMontantHT").Text);
-                Find<TextBox>(achat, "txtDesignation").Text = "Loyer";
-                Find<Button>(achat, "btnOk").PerformClick();
-
-                Assert.Equal("Loyer", Execute("select designation from tva_achat"));
+                var achats = Liste(menu);
+                Grid(achats).Rows[0].Selected = true;
+                Modal.Dialogue<Achat>(() => Modal.Cliquer(achats, "btnModifier"), achat =>
+                {
+                    Assert.Equal("100.00", Find<TextBox>(achat, "txtMontantHT").Text);
+                    Find<TextBox>(achat, "txtDesignation").Text = "Loyer";
+                    Find<Button>(achat, "btnOk").PerformClick();
+                });
                 Assert.Equal(new[] { "Loyer" }, Column(achats, "Désignation"));
-            }
+            });
+            Assert.Equal("Loyer", Execute("select designation from tva_achat"));
         }
 
         [Fact]

@@ -87,7 +87,9 @@ namespace SIMPL.Tests
         /// </summary>
         public static void Cliquer(Form f, string bouton)
         {
-            var champ = f.GetType().GetField(bouton, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            FieldInfo champ = null;
+            for (Type type = f.GetType(); champ == null; type = type.BaseType)
+                champ = type.GetField(bouton, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
             ((ToolStripItem)champ.GetValue(f)).PerformClick();
         }
     }

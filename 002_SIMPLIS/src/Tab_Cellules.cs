@@ -119,7 +119,8 @@ namespace SIMPL_IS
             btnModifier.Image = btnModifier.Checked ? Properties.Resources.check_24 : Properties.Resources.stop_24;
             btnEnregistrer.Enabled = btnModifier.Checked;
             grid.ReadOnly = !btnModifier.Checked;
-            grid.AllowUserToAddRows = btnModifier.Checked;
+            // A list adds its rows with its Ajouter button (Tab_Liste).
+            grid.AllowUserToAddRows = btnModifier.Checked && grid.DataSource == null;
             // A cell is deleted by emptying its value, as on Tab_21; the rows of a list are deleted
             // from the grid, by an administrator.
             grid.AllowUserToDeleteRows = btnModifier.Checked && grid.DataSource != null;

@@ -1,21 +1,39 @@
+using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace SIMPL_IS
 {
     /// <summary>
     /// The plain form of a list table of the liasse whose layout is lost: the period's rows of one
     /// is_tab_NN table, edited in the grid and saved, under the toolbar of the cell tables
-    /// (Modifier, Enregistrer, Imprimer).
+    /// (Modifier, Enregistrer, Imprimer) with Ajouter.
     /// </summary>
     public class Tab_Liste : Tab_Cellules
     {
         readonly string table;
         DataTable lignes;
+        ToolStripButton btnAjouter;
 
         public Tab_Liste(string table, string cle, string titre) : base(0, cle, titre)
         {
             this.table = table;
+            // Mono's grid mishandles its new-row line over a DataTable (empty rows, crashes): a row is
+            // added to the table by Ajouter, in Modifier mode.
+            btnAjouter = new ToolStripButton("Ajouter", Properties.Resources.add_16, btnAjouter_Click, "btnAjouter");
+            btnAjouter.Enabled = false;
+            btnAjouter.Margin = new Padding(2, 4, 2, 4);
+            btnAjouter.Padding = new Padding(2);
+            btnAjouter.TextImageRelation = TextImageRelation.ImageAboveText;
+            toolStrip1.Items.Insert(1, btnAjouter);
+            grid.ReadOnlyChanged += (s, e) => btnAjouter.Enabled = !grid.ReadOnly;
+        }
+
+        private void btnAjouter_Click(object sender, EventArgs e)
+        {
+            lignes.Rows.Add(lignes.NewRow());
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["champs1"];
         }
 
         internal override void Charger()
@@ -30,19 +48,15 @@ namespace SIMPL_IS
                 lignes = Fonctions.GetDataTableFromDataReader(r);
             }
             // A row added in the grid has no period (the insert gives it) and a temporary negative
-            // id until it is saved.
+            // id until it is saved. The step comes first: the seed resets the next id only when it
+            // lies in the step's direction, and the loaded ids are positive.
             lignes.Columns["periode"].AllowDBNull = true;
             lignes.Columns["id"].AutoIncrement = true;
-            lignes.Columns["id"].AutoIncrementSeed = -1;
             lignes.Columns["id"].AutoIncrementStep = -1;
-            // Mono's grid fails to rebind while it shows its new-row line, so the line is removed
-            // for the rebinding.
-            bool ajout = grid.AllowUserToAddRows;
-            grid.AllowUserToAddRows = false;
+            lignes.Columns["id"].AutoIncrementSeed = -1;
             grid.DataSource = null;
             grid.Columns.Clear();
             grid.DataSource = lignes;
-            grid.AllowUserToAddRows = ajout;
             grid.Columns["id"].Visible = false;
             grid.Columns["periode"].Visible = false;
         }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SIMPL.Tests;
 using Xunit;
 
 namespace SIMPL_IS.Tests
@@ -54,24 +55,32 @@ namespace SIMPL_IS.Tests
         }
 
         [Fact]
-        public void A_row_of_a_list_table_is_saved_reloaded_and_edited_in_the_grid()
+        public void Rows_added_to_a_list_table_are_saved_reloaded_and_edited_in_the_grid()
         {
             Periode("1");
-            using (var f = new Tab_19())
+            Execute("insert into is_tab_10(champs1,periode) values('Terrain'," + Data.ID_Periode + ")");
+            using (var menu = new Menu())
             {
-                f.Show();
-                f.toolStrip1.Items["btnModifier"].PerformClick();
+                menu.Show();
+                var f = Table<Tab_10>(menu, 10);
                 var grid = Find<DataGridView>(f, "grid");
-                DataRow ligne = ((DataTable)grid.DataSource).NewRow();
-                ligne["champs1"] = "Local Casablanca";
-                ((DataTable)grid.DataSource).Rows.Add(ligne);
-                f.Enregistrer();
-                f.Charger();
-                Assert.Equal("Local Casablanca", grid.Rows[0].Cells["champs1"].Value);
-                grid.Rows[0].Cells["champs11"].Value = 900m;
-                f.Enregistrer();
+                Modal.Cliquer(f, "btnModifier");
+                Assert.False(grid.AllowUserToAddRows);
+                foreach (string bien in new[] { "Camion", "Ordinateur" })
+                {
+                    Modal.Cliquer(f, "btnAjouter");
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = bien;
+                }
+                Repondre(DialogResult.OK, () => Modal.Cliquer(f, "btnEnregistrer"));
+                Assert.Equal(new object[] { "Terrain", "Camion", "Ordinateur" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["champs1"].Value));
+                grid.CurrentCell = grid.Rows[1].Cells["champs3"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "900";
+                Repondre(DialogResult.OK, () => Modal.Cliquer(f, "btnEnregistrer"));
             }
-            Assert.Equal(900m, Execute("select champs11 from is_tab_19 where periode=" + Data.ID_Periode));
+            Assert.Equal(3L, Execute("select count(*) from is_tab_10 where periode=" + Data.ID_Periode));
+            Assert.Equal(900m, Execute("select champs3 from is_tab_10 where champs1='Camion'"));
         }
 
         [Fact]

@@ -49,17 +49,6 @@ namespace SIMPL_IS.Tests
             Assert.Equal(100000m, Cellule(11183));
         }
 
-        /// <summary>
-        /// The table at index in the liasse, hosted in the main window as the Liasse fiscale menu does.
-        /// </summary>
-        static T Table<T>(Menu menu, int index) where T : Form
-        {
-            var liasse = new Liasse_Fiscale_N();
-            menu.show_form(liasse);
-            Find<ListBox>(liasse, "lb_tables").SelectedIndex = index;
-            return Find<Panel>(liasse, "panel2").Controls.OfType<T>().Single();
-        }
-
         [Fact]
         public void Tab_13_rows_round_trip_through_Tab_13_Row()
         {

@@ -2,6 +2,7 @@ extern alias app;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using SqlConnection = app::System.Data.SqlClient.SqlConnection;
 using SqlCommand = app::System.Data.SqlClient.SqlCommand;
@@ -81,6 +82,17 @@ namespace SIMPL_IS.Tests
                 action();
             }
             return captions;
+        }
+
+        /// <summary>
+        /// The table at index in the liasse, hosted in the main window as the Liasse fiscale menu does.
+        /// </summary>
+        protected static T Table<T>(Menu menu, int index) where T : Form
+        {
+            var liasse = new Liasse_Fiscale_N();
+            menu.show_form(liasse);
+            Find<ListBox>(liasse, "lb_tables").SelectedIndex = index;
+            return Find<Panel>(liasse, "panel2").Controls.OfType<T>().Single();
         }
 
         protected static T Find<T>(Control f, string name) where T : Control

@@ -71,6 +71,9 @@ CREATE TABLE ir_taux (
   code   VARCHAR(20)   NOT NULL,
   valeur DECIMAL(18,2) NOT NULL
 );
+-- The professional-expense rates: an imported rate value becomes its code (Permanents.cs).
+INSERT INTO ir_taux(code,valeur) VALUES ('TPP.20.2009',20),('TPP.25.2009',25),('TPP.35.2009',35),
+  ('TPP.40.2009',40),('TPP.45.2009',45);
 
 CREATE TABLE ir_permanent (                              -- [ord] Xml.cs:189-305
   id                      INTEGER PRIMARY KEY,           -- 0

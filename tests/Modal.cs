@@ -57,7 +57,7 @@ namespace SIMPL.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    T dialogue = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                    T dialogue = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Modal);
                     if (dialogue == null)
                         return;
                     timer.Stop();

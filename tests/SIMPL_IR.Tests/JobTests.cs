@@ -165,6 +165,25 @@ namespace SIMPL_IR.Tests
         }
 
         [Fact]
+        public void An_imported_rate_becomes_the_ir_taux_code_and_the_employee_opens()
+        {
+            Modal.Executer(new Menu(), menu =>
+            {
+                var list = new Permanents();
+                menu.show_form(list);
+                Modal.Dialogue<Importation>(() => Modal.Cliquer(list, "btnImporter"), f =>
+                {
+                    Saisir(f, "txtFichier", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "permanents.xlsx"));
+                    Modal.Dialogue<Form>(() => Find<Button>(f, "btnOk").PerformClick(), box => Assert.Equal("Terminé", box.Text));
+                });
+                Find<DataGridView>(list, "grid").Rows[1].Selected = true;
+                Modal.Dialogue<Permanent>(() => Modal.Cliquer(list, "btnModifier"), f => Assert.Equal("TPP.25.2009", Find<TextBox>(f, "txtTaux").Text));
+            });
+            Assert.Equal("TPP.20.2009", Execute("select refTaux from ir_permanent where numCNI='BE1'"));
+            Assert.Equal("TPP.25.2009", Execute("select refTaux from ir_permanent where numCNI='BE2'"));
+        }
+
+        [Fact]
         public void The_print_shows_the_rows_of_the_periode()
         {
             Execute("insert into ir_versement(mois,reference,date_versement,ref_moyen_paiement,num_quittance,periode_id) values(3,'V-MARS','2024-04-10','CH','Q3',1)");

@@ -115,17 +115,9 @@ namespace SIMPL_IR
                 DialogResult = DialogResult.None;
                 return;
             }
-            try
-            {
-                int n = Importer(txtFichier.Text);
-                MessageBox.Show(String.Format("( {0} ) lignes importées avec succès.", n), "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                DialogResult = DialogResult.OK;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Erreur d'importation", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                DialogResult = DialogResult.None;
-            }
+            int n = Importer(txtFichier.Text);
+            MessageBox.Show(String.Format("( {0} ) lignes importées avec succès.", n), "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            DialogResult = DialogResult.OK;
         }
 
         private void F_Importation_FormClosing(object sender, FormClosingEventArgs e)

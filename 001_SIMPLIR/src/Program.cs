@@ -70,7 +70,7 @@ namespace SIMPL_IR
         }
 
         /// <summary>
-        /// Reads the activation values of the registry (CurrentUser\winSystem\ide) as SIMPL_IS does:
+        /// Reads the activation values of the registry (CurrentUser\winSystem\ide):
         /// sp1 = UUID of the activated machine, sp2 = encoded year. Missing values are created empty.
         /// </summary>
         static internal void Registry()

@@ -227,7 +227,7 @@ namespace SIMPL_IS
                 // Render returns the whole PDF in memory. The out values are required by this
                 // overload and are not used.
                 byte[] data1 = report.Render("PDF", null, out mimeType, out encoding, out filenameExtension, out streamids, out warnings);
-                using (var fs = new FileStream(Path.Combine(folderName, "page garde.pdf"), FileMode.Create))
+                using (var fs = new FileStream(string.Format("{0}\\page garde.pdf", folderName), FileMode.Create))
                 {
                     fs.Write(data1, 0, data1.Length);
                     fs.Close();
@@ -297,7 +297,7 @@ namespace SIMPL_IS
 
                 Warning[] warnings2;
                 byte[] data2 = report.Render("PDF", null, out mimeType2, out encoding2, out filenameExtension2, out streamids2, out warnings2);
-                using (var fs = new FileStream(Path.Combine(folderName, "tab 15.pdf"), FileMode.Create))
+                using (var fs = new FileStream(string.Format("{0}\\tab 15.pdf", folderName), FileMode.Create))
                 {
                     fs.Write(data2, 0, data2.Length);
                     fs.Close();
@@ -348,7 +348,7 @@ namespace SIMPL_IS
 
                 Warning[] warnings;
                 byte[] data = report.Render("PDF", null, out mimeType, out encoding, out filenameExtension, out streamids, out warnings);
-                using (var fs = new FileStream(Path.Combine(folderName, fichier), FileMode.Create))
+                using (var fs = new FileStream(string.Format("{0}\\{1}", folderName, fichier), FileMode.Create))
                 {
                     fs.Write(data, 0, data.Length);
                     fs.Close();
@@ -407,7 +407,7 @@ namespace SIMPL_IS
 
                 Warning[] warnings;
                 byte[] data1 = report.Render("PDF", null, out mimeType, out encoding, out filenameExtension, out streamids, out warnings);
-                using (var fs = new FileStream(Path.Combine(folderName, fichier), FileMode.Create))
+                using (var fs = new FileStream(string.Format("{0}\\{1}", folderName, fichier), FileMode.Create))
                 {
                     fs.Write(data1, 0, data1.Length);
                     fs.Close();
@@ -468,7 +468,7 @@ namespace SIMPL_IS
 
                 Warning[] warnings;
                 byte[] data = report.Render("PDF", null, out mimeType, out encoding, out filenameExtension, out streamids, out warnings);
-                using (var fs = new FileStream(Path.Combine(folderName, fichier), FileMode.Create))
+                using (var fs = new FileStream(string.Format("{0}\\{1}", folderName, fichier), FileMode.Create))
                 {
                     fs.Write(data, 0, data.Length);
                     fs.Close();
@@ -517,7 +517,7 @@ namespace SIMPL_IS
 
                 Warning[] warnings2;
                 byte[] data2 = report.Render("PDF", null, out mimeType2, out encoding2, out filenameExtension2, out streamids2, out warnings2);
-                using (var fs = new FileStream(Path.Combine(folderName, "tab 03.pdf"), FileMode.Create))
+                using (var fs = new FileStream(string.Format("{0}\\tab 03.pdf", folderName), FileMode.Create))
                 {
                     fs.Write(data2, 0, data2.Length);
                     fs.Close();

@@ -30,7 +30,7 @@ namespace SIMPL_IS
         }
 
         /// <summary>
-        /// Hosts one screen at a time in panel1, as Liasse_Fiscale_N hosts its tables.
+        /// Hosts one screen at a time in panel1.
         /// </summary>
         public void show_form(Form f)
         {

@@ -7,8 +7,7 @@ using System.Windows.Forms;
 namespace SIMPL_IS
 {
     /// <summary>
-    /// The period's "BIEN EN CREDIT-BAIL" (is_tab_07), edited row by row through Tab_07_Row, on the
-    /// pattern of Tab_13.
+    /// The period's "BIEN EN CREDIT-BAIL" (is_tab_07), edited row by row through Tab_07_Row.
     /// </summary>
     public partial class Tab_07 : Form
     {

@@ -66,7 +66,7 @@ namespace SIMPL_IS
             {
                 while (r.Read())
                 {
-                    // Tag holds the stored code, as a box's Tag on Tab_21: null means insert,
+                    // Tag holds the stored code: null means insert,
                     // set means update, or delete when the value is emptied or zero.
                     int i = grid.Rows.Add(r.GetInt32(0), texte ? r.GetString(1) : r.GetDecimal(1).ToString("f2"));
                     grid.Rows[i].Tag = r.GetInt32(0);
@@ -121,7 +121,7 @@ namespace SIMPL_IS
             grid.ReadOnly = !btnModifier.Checked;
             // A list adds its rows with its Ajouter button (Tab_Liste).
             grid.AllowUserToAddRows = btnModifier.Checked && grid.DataSource == null;
-            // A cell is deleted by emptying its value, as on Tab_21; the rows of a list are deleted
+            // A cell is deleted by emptying its value; the rows of a list are deleted
             // from the grid, by an administrator.
             grid.AllowUserToDeleteRows = btnModifier.Checked && grid.DataSource != null;
         }
@@ -133,7 +133,7 @@ namespace SIMPL_IS
 
         private void grid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            // As on Tab_21, an empty cell is accepted and a number that does not parse keeps the
+            // An empty cell is accepted and a number that does not parse keeps the
             // focus on the cell. The code column and the values of a numeric table are numbers.
             Type type = grid.Columns[e.ColumnIndex].ValueType;
             bool nombre = type == null ? e.ColumnIndex == 0 || !texte : type == typeof(decimal) || type == typeof(int);

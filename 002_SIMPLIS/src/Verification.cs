@@ -31,8 +31,7 @@ namespace SIMPL_IS
 		}
 
 		/// <summary>
-		/// Runs every check on one open connection while the progress window shows, as
-		/// Verification_S does.
+		/// Runs every check on one open connection while the progress window shows.
 		/// </summary>
 		private void F_Verification_Load(object sender, EventArgs e)
 		{

@@ -312,6 +312,7 @@ namespace SIMPL_TVA
         private void fillToolStripMenuItem_Click(object sender, EventArgs e)
         {
             grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            grid.PerformLayout();
         }
     }
 }

@@ -13,7 +13,6 @@ namespace SIMPL_TVA
     {
         SqlConnection connection;
         SqlCommand command;
-        DataTable table;
 
         public int id_fournisseur;
         public string nom;
@@ -35,20 +34,14 @@ namespace SIMPL_TVA
             connection.Open();
             using (SqlDataReader dr = command.ExecuteReader(CommandBehavior.CloseConnection))
             {
-                table = Fonctions.GetDataTableFromDataReader(dr);
+                grid.DataSource = Fonctions.GetDataTableFromDataReader(dr);
             }
-            grid.DataSource = table;
         }
 
         // The grid makes its columns again when it is bound, so id is hidden after each binding.
         private void grid_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             grid.Columns[0].Visible = false;
-        }
-
-        private void txtRecherche_TextChanged(object sender, EventArgs e)
-        {
-            table.DefaultView.RowFilter = string.Format("Nom like '%{0}%'", txtRecherche.Text.Replace("'", "''"));
         }
 
         private void btnAjouter_Click(object sender, EventArgs e)
@@ -68,7 +61,7 @@ namespace SIMPL_TVA
             connection.Open();
             int id = (int)(decimal)command.ExecuteScalar();
             connection.Close();
-            txtRecherche.Text = txtNom.Text = txtIF.Text = txtICE.Text = "";
+            txtNom.Text = txtIF.Text = txtICE.Text = "";
             Fill();
             foreach (DataGridViewRow row in grid.Rows)
                 if ((int)row.Cells[0].Value == id)

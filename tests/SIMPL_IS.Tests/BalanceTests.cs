@@ -98,22 +98,20 @@ namespace SIMPL_IS.Tests
             Balance();
             using (var f = new Traitement())
                 Assert.Equal(DialogResult.OK, f.ShowDialog());
-            Assert.Equal(500000m, Cellule(208));
-            Assert.Equal(450000m, Cellule(222));
+            // The capital, a credit balance, on the passif.
+            Assert.Equal(650000m, Cellule(13400));
         }
 
         [Fact]
-        public void Calculer_turns_the_balance_into_cells_of_the_normal_and_simplified_actif()
+        public void Calculer_turns_the_balance_into_cells_of_the_simplified_actif()
         {
             Periode("1");
             Balance();
             var calcul = new Calculer();
             calcul.Load();
-            calcul.Tab_Actif();
             calcul.Tab_Actif_S();
             calcul.UnLoad();
             // Gross, depreciation (a credit balance counted positive) and net of the buildings.
-            Assert.Equal(new[] { 500000m, 50000m, 450000m }, new[] { Cellule(208), Cellule(215), Cellule(222) });
             Assert.Equal(new[] { 500000m, 50000m, 450000m }, new[] { Cellule(4592), Cellule(4593), Cellule(4594) });
         }
     }

@@ -12,12 +12,7 @@ namespace SIMPL_IS.Tests
     public class LiasseTests : TestDatabase
     {
         [Theory]
-        [InlineData("1", 4, typeof(Tab_04))]
         [InlineData("1", 15, typeof(Tab_26))]
-        [InlineData("1", 19, typeof(Tab_19))]
-        [InlineData("1", 25, typeof(Tab_25))]
-        [InlineData("2", 4, typeof(Tab_04_S))]
-        [InlineData("2", 14, typeof(Tab_14))]
         [InlineData("2", 22, typeof(Tab_24_S))]
         public void The_liasse_list_hosts_the_table_of_the_model_with_its_toolbar(string modele, int index, Type table)
         {

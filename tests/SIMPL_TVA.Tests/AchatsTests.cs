@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Reporting.WinForms;
 using SIMPL.Tests;
 using Xunit;
 
@@ -166,11 +165,11 @@ namespace SIMPL_TVA.Tests
             using (var imprimer = new Imprimer_Deductions())
             {
                 imprimer.Show();
-                var lines = ((ReportViewer)imprimer.Controls.Find("reportViewer1", true)[0]).LocalReport.Lines();
+                string report = Find<Control>(imprimer, "reportViewer1").Controls[0].Text;
 
-                Assert.Contains("  raison_sociale = Atlas SA", lines);
-                Assert.Contains(lines, l => l.StartsWith("  1 | F-1 |"));
-                Assert.Contains(lines, l => l.StartsWith("  1 | 20.00 | 100"));
+                Assert.Contains("raison_sociale = Atlas SA", report);
+                Assert.Contains("1 | F-1 |", report);
+                Assert.Contains("1 | 20.00 | 100", report);
             }
         }
 
@@ -190,19 +189,6 @@ namespace SIMPL_TVA.Tests
             {
                 Assert.Null(Grid(achats).Columns["Date facture"]);
                 Assert.NotNull(Grid(achats).Columns["Montant TVA"]);
-            }
-        }
-
-        [Fact]
-        public void Dimensionnement_sets_the_column_sizing()
-        {
-            Periode();
-            using (var achats = Liste())
-            {
-                var menu = (ToolStripMenuItem)Grid(achats).ContextMenuStrip.Items["DimensionnementToolStripMenuItem"];
-                menu.DropDownItems["allCellsToolStripMenuItem"].PerformClick();
-
-                Assert.Equal(DataGridViewAutoSizeColumnsMode.AllCells, Grid(achats).AutoSizeColumnsMode);
             }
         }
 

@@ -134,6 +134,8 @@ namespace SIMPL_IR
                     {
                         connection.Open();
 
+                        try
+                        {
                         foreach (DataGridViewRow row in grid.SelectedRows)
                         {
                             command.CommandText = "delete from ir_permanent where id=@id";
@@ -143,7 +145,11 @@ namespace SIMPL_IR
 
                             table.Rows.Find(row.Cells["clID"].Value.ToString()).Delete();
                         }
-                        connection.Close();
+                        }
+                        finally
+                        {
+                            connection.Close();
+                        }
                         MessageBox.Show("Les lignes sélectionnées ont été supprimées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         Nombre();
                     }
@@ -165,8 +171,8 @@ namespace SIMPL_IR
                     command.Parameters.AddWithValue("@periode_id", Data.ID_Periode);
 
                     connection.Open();
-                    command.ExecuteNonQuery();
-                    connection.Close();
+                    try { command.ExecuteNonQuery(); }
+                    finally { connection.Close(); }
 
                     table.Rows.Clear();
                     Nombre();
@@ -372,8 +378,8 @@ namespace SIMPL_IR
                 command.Parameters.Clear();
                 command.Parameters.AddWithValue("@id", id);
                 connection.Open();
-                command.ExecuteNonQuery();
-                connection.Close();
+                try { command.ExecuteNonQuery(); }
+                finally { connection.Close(); }
 
                 table.Rows.Find(id).Delete();
                 Nombre();

@@ -336,6 +336,8 @@ namespace SIMPL_IS
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
             connection.Open();
+            try
+            {
             string strSQL;
             foreach (var t in tableLayoutPanel1.Controls.OfType<TextBox>())
             {
@@ -371,9 +373,13 @@ namespace SIMPL_IS
                 }
             }
 
-            // This is reached only if every statement succeeded. An exception in the loop leaves
-            // the connection open.
-            connection.Close();
+            }
+            finally
+            {
+                // The connection is closed whether or not every statement succeeded.
+                connection.Close();
+            }
+            // This is reached only if every statement succeeded.
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Clearing every box and Tag before reloading resets the Tags to match the database
             // again. Without the reload, a box just inserted would still have a null Tag and would

@@ -89,6 +89,8 @@ namespace SIMPL_IS
             //Enregistrer
             connection.Open();
             string str;
+            try
+            {
             //               Enregistrer Actif
             //======================================================
             foreach (TextBox item in tableLayoutPanel1.Controls.OfType<TextBox>())
@@ -137,8 +139,12 @@ namespace SIMPL_IS
                 }
 
             }
-            //---
-            connection.Close();
+            }
+            finally
+            {
+                //---
+                connection.Close();
+            }
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
             //---
             foreach (TextBox item in tableLayoutPanel1.Controls.OfType<TextBox>())
@@ -406,6 +412,7 @@ namespace SIMPL_IS
         {
             dec = valeur(T4622.Text) + valeur(T4637.Text) + valeur(t4662.Text);
             t4667.Text = dec.ToString("f2");
+            tot_2_N_Net();
 
             tot_N_Brut();
             tot_N_Net();
@@ -446,6 +453,7 @@ namespace SIMPL_IS
 
             dec = valeur(t4563.Text) + valeur(t4568.Text) + valeur(t4583.Text) + valeur(T4613.Text);
             T4618.Text = dec.ToString("f2");
+            tot_1_N_Net();
             tot_N_Amor();
             tot_N_Net();
         }
@@ -470,6 +478,7 @@ namespace SIMPL_IS
         {
             dec = valeur(T4623.Text) + valeur(T4638.Text) + valeur(t4663.Text);
             t4668.Text = dec.ToString("f2");
+            tot_2_N_Net();
 
             tot_N_Amor();
             tot_N_Net();

@@ -933,9 +933,10 @@ namespace SIMPL_IS
                 executer(5223, 65, valeur);
                 res11 = res11 + valeur;
 
-                // 1119 goes into its own cell, 5224, and is added to res11 again.
+                // 1119 goes into its own cell, 5224, negated like the other equity accounts, so
+                // adding it to res11 takes the uncalled capital off.
                 res=dvN.Table.Compute("sum(solde)", "compte like '1119%'");
-                valeur = res is DBNull ? 0 : Convert.ToDouble(res);
+                valeur = res is DBNull ? 0 : -Convert.ToDouble(res);
                 executer(5224, 65, valeur);
                 res11 = res11 + valeur;
 

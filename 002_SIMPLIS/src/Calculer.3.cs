@@ -34,10 +34,10 @@ namespace SIMPL_IS
 			double Ventes_produits_finis_n1 = 0;
 
             // Account codes are compared as strings, so the range only works for 8-digit codes.
-            // For example, '71100000' to '71199999' catches every 711 account, such as '71150000'.
+            // For example, '71100000' to '71179999' catches the 711 accounts below 7118, such as '71150000'.
             // DataTable.Compute returns DBNull when no row matches, which is read as 0 on every
             // such line.
-            temp = dvN.Table.Compute("sum(solde)", "compte >= '71100000' and compte <= '71199999'");
+            temp = dvN.Table.Compute("sum(solde)", "compte >= '71100000' and compte <= '71179999'");
 			// Revenue accounts (class 7) carry credit balances, which appear as negative solde, so
 			// the sum is negated to show a positive amount. Charge accounts (class 6) below are
 			// taken unnegated.

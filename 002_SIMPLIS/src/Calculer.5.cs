@@ -280,9 +280,8 @@ namespace SIMPL_IS
             s = result is DBNull ? 0 : -Convert.ToDouble(result);
             transfert += s;
             executer(1973, 34, s);
-            // Line 1974 covers 71270000 to 71299999 and then also subtracts 71296000 to 71299999,
-            // which lies inside that range.
-            result = dvN.Table.Compute("sum(solde)", "compte >= '71270000' and compte <= '71299999'");
+            // Line 1974 covers 71270000 to 71289999 and nets it against 71296000 to 71299999.
+            result = dvN.Table.Compute("sum(solde)", "compte >= '71270000' and compte <= '71289999'");
             s = result is DBNull ? 0 : -Convert.ToDouble(result);
             result = dvN.Table.Compute("sum(solde)", "compte >= '71296000' and compte <= '71299999'");
             if (!(result is DBNull)) s -= Convert.ToDouble(result);

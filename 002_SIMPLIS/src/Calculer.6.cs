@@ -309,12 +309,11 @@ public void Tab_08_S()
             valC1 += r;
             executer(1754, 37, r);
             valeur = dvN.Table.Compute("sum(mouv_credit)", "compte like '7594%'");
-            // The 7594 credit total is negated before it is written and added, unlike every other
-            // credit total in this method, so it lowers both valC6 and valC2 instead of raising
-            // them.
-            r = valeur is DBNull ? 0 : -Convert.ToDouble(valeur);
+            // The 7594 credit total is written and added to valC6 like every other credit total in
+            // this method. Like the 7194 and 7195 reversals, it lowers its group's balance, valC2.
+            r = valeur is DBNull ? 0 : Convert.ToDouble(valeur);
             valC6 += r;
-            valC2 += r;
+            valC2 -= r;
             executer(1790, 37, r);
             valeur = dvN.Table.Compute("sum(mouv_credit)", "compte like '75955%'");
             r = valeur is DBNull ? 0 : Convert.ToDouble(valeur);
@@ -616,10 +615,10 @@ public void Tab_08_S()
             // The 5% deduction is capped at benefice * perc - lastIS, with perc 0.1 when
             // Forme_Juridique is "SA" and 0.2 otherwise. Example: benefice 1,000,000, perc 0.1,
             // lastIS 60,000 gives a cap of 40,000, so a computed 50,000 becomes 40,000. If lastIS
-            // exceeds benefice * perc the cap is negative and valBenef is set below zero.
+            // exceeds benefice * perc the cap is negative and valBenef is set to zero.
             if (valBenef > (benefice * perc - lastIS))
             {
-                valBenef = benefice * perc - lastIS;
+                valBenef = Math.Max(0, benefice * perc - lastIS);
             }
 
             executer(483, 5, valBenef);
@@ -693,7 +692,7 @@ public void Tab_08_S()
             // Same cap as Tab_14, built from cells 5235 and 5239 instead of 13411 and 13417.
             if (valBenef > (benefice * perc - lastIS))
             {
-                valBenef = benefice * perc - lastIS;
+                valBenef = Math.Max(0, benefice * perc - lastIS);
             }
 
             executer(483, 5, valBenef);

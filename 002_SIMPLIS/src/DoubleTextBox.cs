@@ -10,6 +10,7 @@ namespace SIMPL_IS
         public DoubleTextBox()
         {
             InitializeComponent();
+            base.Validated += (sender, e) => Validated();
         }
 
         #endregion

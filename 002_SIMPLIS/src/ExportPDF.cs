@@ -48,7 +48,15 @@ namespace SIMPL_IS
                 StartProgress();
                 // Runs on the UI thread, so this form does not repaint until every file is
                 // written. The progress dialog stays responsive on its own thread.
-                GenererPDF();
+                try
+                {
+                    GenererPDF();
+                }
+                catch (Exception)
+                {
+                    CloseProgress();
+                    throw;
+                }
 
                 // A form shown with ShowDialog closes once DialogResult is set. Cancelling the
                 // folder dialog leaves this form open and writes nothing.
@@ -168,8 +176,8 @@ namespace SIMPL_IS
                 rapport("320", "etat_tab24_S.rdlc", "tab 24.pdf");
             }
 
-            // This is the only place the progress dialog is closed. It is reached only when every
-            // export above returns without throwing.
+            // The progress dialog is closed here when every export above returns without
+            // throwing; btnGenerer_Click closes it when one of them throws.
             CloseProgress();
         }
 

@@ -60,6 +60,8 @@ namespace SIMPL_IS
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
             connection.Open();
+            try
+            {
             string requette;
             foreach (TextBox t in flowLayoutPanel1.Controls.OfType<TextBox>())
             {
@@ -98,7 +100,11 @@ namespace SIMPL_IS
                     command.ExecuteNonQuery();
                 }
             }
-            connection.Close();
+            }
+            finally
+            {
+                connection.Close();
+            }
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Charger only fills boxes that have a row, so text and tags are cleared first.
             // Otherwise stale values stay on screen, and a box inserted by this save would still

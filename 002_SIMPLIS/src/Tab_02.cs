@@ -345,6 +345,8 @@ namespace SIMPL_IS
             // Saves only the text boxes placed directly in tableLayoutPanel1; each one is compared
             // with its Tag to pick one statement per cell.
             connection.Open();
+            try
+            {
             string sql;
             foreach (var tb in this.tableLayoutPanel1.Controls.OfType<TextBox>())
             {
@@ -387,9 +389,13 @@ namespace SIMPL_IS
                     command.ExecuteNonQuery();
                 }
             }
-            // Clears the last cell's parameter so the shared command starts empty for Charger.
-            command.Parameters.Clear();
-            connection.Close();
+            }
+            finally
+            {
+                // Clears the last cell's parameter so the shared command starts empty for Charger.
+                command.Parameters.Clear();
+                connection.Close();
+            }
 
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // Text and Tag are reset before reloading so every Tag again reflects exactly the rows

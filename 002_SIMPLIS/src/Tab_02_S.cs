@@ -735,6 +735,7 @@ namespace SIMPL_IS
                 t5420.Text = dec.ToString("f2");
 
                 tot_3_5();
+                tot_3_10();
                 (sender as TextBox).Modified = false;
             }
         }
@@ -747,6 +748,7 @@ namespace SIMPL_IS
                 t5420.Text = dec.ToString("f2");
 
                 tot_3_5();
+                tot_3_10();
                 (sender as TextBox).Modified = false;
             }
         }

@@ -124,8 +124,8 @@ namespace SIMPL_IS
                 // SCOPE_IDENTITY() returns numeric, which arrives as a boxed decimal, so it is
                 // unboxed to decimal before narrowing to int; a direct (int) cast would throw
                 // InvalidCastException.
-                id = (int)(decimal)command.ExecuteScalar();
-                connection.Close();
+                try { id = (int)(decimal)command.ExecuteScalar(); }
+                finally { connection.Close(); }
                 (Owner as Tab_07).Add(id);
             }
             else
@@ -133,8 +133,8 @@ namespace SIMPL_IS
                 command.CommandText = "update is_tab_07 set champs1=@champs1,champs2=@champs2,champs3=@champs3,champs4=@champs4,champs5=@champs5,champs6=@champs6,champs7=@champs7,champs8=@champs8,champs9=@champs9,champs10=@champs10,champs11=@champs11 " +
                 "where id=@id";
                 command.Parameters.AddWithValue("@id", id);
-                command.ExecuteNonQuery();
-                connection.Close();
+                try { command.ExecuteNonQuery(); }
+                finally { connection.Close(); }
                 (Owner as Tab_07).Update(id);
             }
             return true;

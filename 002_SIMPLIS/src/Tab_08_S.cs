@@ -37,6 +37,8 @@ namespace SIMPL_IS
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
             connection.Open();
+            try
+            {
             string query;
             // This loop also covers the disabled computed cells, so the stored subtotals and
             // totals follow what is on screen.
@@ -80,8 +82,12 @@ namespace SIMPL_IS
                     command.ExecuteNonQuery();
                 }
             }
-            command.Parameters.Clear();
-            connection.Close();
+            }
+            finally
+            {
+                command.Parameters.Clear();
+                connection.Close();
+            }
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             // Both resets are needed before reloading. Charger only fills cells that have a row,

@@ -93,6 +93,8 @@ namespace SIMPL_IS
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
             connection.Open();
+            try
+            {
             String str;
             foreach (TextBox t in tableLayoutPanel1.Controls.OfType<TextBox>())
             {
@@ -125,7 +127,11 @@ namespace SIMPL_IS
                     command.ExecuteNonQuery();
                 }
             }
-            connection.Close();
+            }
+            finally
+            {
+                connection.Close();
+            }
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Clearing every Tag before reloading lets a deleted cell fall back to null, so its
             // next non-empty value is inserted rather than updated.

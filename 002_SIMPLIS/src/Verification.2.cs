@@ -193,7 +193,7 @@ namespace SIMPL_IS
 
             for (int i = 1; i < 32; i++)
             {
-                valeur = System.Convert.ToString(this.GetControl("d"+ ((i+1).ToString())).Text);
+                valeur = ParseDouble(System.Convert.ToString(this.GetControl("d"+ ((i+1).ToString())).Text)).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 valeur = valeur.Replace(" ", "");
                 valeur = valeur.Replace(",", ".");
                 champs = fields[i];
@@ -226,34 +226,34 @@ namespace SIMPL_IS
             
             query += ";UPDATE [LIA_Etat_Resultats_CPC] SET [LIA_CPC_Montant_EH] = '";
             
-            query += this.GetControl("d11").Text.ToString() + "',[LIA_CPC_Montant_EI] ='";
+            query += ParseDouble(this.GetControl("d11").Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + "',[LIA_CPC_Montant_EI] ='";
             
-            double resultat = System.Math.Abs(System.Convert.ToDouble(EspaceEnleve(this.GetControl("d12").Text)));
+            double resultat = System.Math.Abs(ParseDouble(this.GetControl("d12").Text));
             query += resultat.ToString() + "',[LIA_CPC_Montant_EK] ='";
             query += this.GetControl("d10").Text.ToString() + "',[LIA_CPC_Montant_EL] ='";
             
-            double resultat1 = System.Math.Abs(System.Convert.ToDouble(EspaceEnleve(this.GetControl("d13").Text)));
+            double resultat1 = System.Math.Abs(ParseDouble(this.GetControl("d13").Text));
             query += resultat1.ToString() + "',[LIA_CPC_Montant_EM] ='";
 
-            resultat = System.Math.Abs(System.Convert.ToDouble(EspaceEnleve(this.GetControl("d14").Text)));
+            resultat = System.Math.Abs(ParseDouble(this.GetControl("d14").Text));
             query += resultat.ToString() + "',[LIA_CPC_Montant_EO] ='";
             query += this.GetControl("d9").Text.ToString() + "',[LIA_CPC_Montant_EP] ='";
             
-            resultat = System.Math.Abs(System.Convert.ToDouble(EspaceEnleve(this.GetControl("d15").Text)));
+            resultat = System.Math.Abs(ParseDouble(this.GetControl("d15").Text));
             query += resultat.ToString() + "',[LIA_CPC_Montant_EQ] ='";
             query += this.GetControl("d16").Text.ToString() + "',[LIA_CPC_Montant_ER] = '";
 
-            resultat = System.Math.Abs(System.Convert.ToDouble(EspaceEnleve(this.GetControl("d17").Text)));
+            resultat = System.Math.Abs(ParseDouble(this.GetControl("d17").Text));
             query += resultat.ToString() + "'";
            
             query += ", [LIA_CPC_Montant_ES] = '";
-            resultat = System.Math.Abs(System.Convert.ToDouble(EspaceEnleve(this.GetControl("d20").Text)));
+            resultat = System.Math.Abs(ParseDouble(this.GetControl("d20").Text));
             query += resultat.ToString() + "',";
             query += "[LIA_CPC_Montant_ET] = '";
-            resultat = System.Math.Abs(System.Convert.ToDouble(EspaceEnleve(this.GetControl("d18").Text)));
+            resultat = System.Math.Abs(ParseDouble(this.GetControl("d18").Text));
             query += resultat.ToString() + "',";
             query += "[LIA_CPC_Montant_EU] = '";
-            resultat = System.Math.Abs(System.Convert.ToDouble(EspaceEnleve(this.GetControl("d19").Text)));
+            resultat = System.Math.Abs(ParseDouble(this.GetControl("d19").Text));
             query += resultat.ToString() + "'";
             query += " WHERE [LIA_ID] =" + MainForm.IDDossier;
             query += " AND [LIA_Dossier_Code] = " + MainForm.IndexDossier;
@@ -266,7 +266,7 @@ namespace SIMPL_IS
 
             for (int i = 67; i <= 74; i++)
             {
-                valeur = System.Convert.ToString(this.GetControl("d" + ((i + 5).ToString())).Text);
+                valeur = System.Convert.ToString(this.GetControl("d" + ((i + 2).ToString())).Text);
                 valeur = valeur.Replace(" ", "");
                 valeur = valeur.Replace(",", ".");
                 champs = fields[i+2];

@@ -36,6 +36,8 @@ namespace SIMPL_IS
 		private void F_Verification_Load(object sender, EventArgs e)
 		{
 			StartProgress();
+			try
+			{
 			using (connection = new SqlConnection())
 			{
 				connection.ConnectionString = Program.connectionString;
@@ -48,7 +50,11 @@ namespace SIMPL_IS
 					connection.Close();
 				}
 			}
-			CloseProgress();
+			}
+			finally
+			{
+				CloseProgress();
+			}
 		}
 
 		private void StartProgress()

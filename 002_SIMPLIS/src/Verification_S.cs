@@ -52,6 +52,8 @@ namespace SIMPL_IS
 
             // The connection and command are stored in fields so that ValeurDouble can reuse them.
             // Those fields are only usable inside this block.
+            try
+            {
             using (connection = new SqlConnection())
             {
                 connection.ConnectionString = Program.connectionString;
@@ -73,8 +75,11 @@ namespace SIMPL_IS
                     connection.Close();
                 }
             }
-
-            CloseProgress();
+            }
+            finally
+            {
+                CloseProgress();
+            }
         }
 
         #region Interface graphique "Travail en cours"

@@ -69,6 +69,7 @@ namespace SIMPL_TVA
             }
 
             // "DataSet1" must match the dataset name in Report1.rdlc.
+            reportViewer1.LocalReport.DataSources.Clear();
             reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", table));
             reportViewer1.LocalReport.SetParameters(reportParameter);
 

@@ -55,6 +55,8 @@ namespace SIMPL_IS
     private void btnEnregistrer_Click(object sender, EventArgs e)
     {
       connection.Open();
+      try
+      {
       string cmd;
       // This also covers the disabled total boxes, so computed totals are saved like typed
       // amounts.
@@ -93,7 +95,11 @@ namespace SIMPL_IS
           command.ExecuteNonQuery();
         }
       }
-      connection.Close();
+      }
+      finally
+      {
+        connection.Close();
+      }
       MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
       // Clearing Tags before reloading makes Tag match the database again, e.g. a row deleted
       // above reloads with a null Tag.

@@ -61,6 +61,8 @@ namespace SIMPL_IS
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
             connection.Open();
+            try
+            {
             foreach (TextBox t in tableLayoutPanel1.Controls.OfType<TextBox>())
             {
                 string cmd = "";
@@ -97,7 +99,11 @@ namespace SIMPL_IS
                     command.ExecuteNonQuery();
                 }
             }
-            connection.Close();
+            }
+            finally
+            {
+                connection.Close();
+            }
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Tags are cleared before reloading because Charger only touches cells that still have
             // a row. A deleted cell must go back to empty with a null Tag, or the next save would

@@ -64,6 +64,8 @@ namespace SIMPL_IS
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
             connection.Open();
+            try
+            {
             string str;
             // The loop does not check Enabled, so the disabled total cells are saved along with
             // the typed ones.
@@ -106,7 +108,11 @@ namespace SIMPL_IS
                 }
 
             }
-            connection.Close();
+            }
+            finally
+            {
+                connection.Close();
+            }
 
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
 

@@ -103,6 +103,8 @@ namespace SIMPL_IS
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
             connection.Open();
+            try
+            {
             
             string qr; 
             foreach (TextBox sentry in panel1.Controls.OfType<TextBox>())
@@ -202,8 +204,12 @@ namespace SIMPL_IS
                     command.ExecuteNonQuery();
                 }
             }
-            command.Parameters.Clear();
-            connection.Close();
+            }
+            finally
+            {
+                command.Parameters.Clear();
+                connection.Close();
+            }
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Text and Tag are cleared before reloading because charger only touches cells that
             // still have a row. Without this, a deleted cell would keep its old Tag and the next

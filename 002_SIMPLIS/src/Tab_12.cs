@@ -49,6 +49,8 @@ namespace SIMPL_IS
         {
             
             connection.Open();
+            try
+            {
             string cmd;
             foreach (TextBox item in tableLayoutPanel1.Controls.OfType<TextBox>())
             {
@@ -73,8 +75,12 @@ namespace SIMPL_IS
                 }
 
             }
-            command.Parameters.Clear();
-            connection.Close();
+            }
+            finally
+            {
+                command.Parameters.Clear();
+                connection.Close();
+            }
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
             //nettoyer
             foreach (TextBox item in tableLayoutPanel1.Controls.OfType<TextBox>())

@@ -157,6 +157,8 @@ namespace SIMPL_IS
         private void btnEnregistrer_Click(object sender, EventArgs e)
         {
             connection.Open();
+            try
+            {
             string strQuery;
             // The loop takes every textbox, disabled ones included, so computed totals and
             // variations are saved alongside entered cells.
@@ -193,7 +195,11 @@ namespace SIMPL_IS
                     command.ExecuteNonQuery();
                 }
             }
-            connection.Close();
+            }
+            finally
+            {
+                connection.Close();
+            }
             MessageBox.Show("Les modifications sont effectuées avec succès.", "Terminé", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Text and Tag are cleared before reloading because Charger only touches cells that
             // have a row. Otherwise a deleted cell would keep its old text and Tag, and the next

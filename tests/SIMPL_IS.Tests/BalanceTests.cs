@@ -114,5 +114,37 @@ namespace SIMPL_IS.Tests
             // Gross, depreciation (a credit balance counted positive) and net of the buildings.
             Assert.Equal(new[] { 500000m, 50000m, 450000m }, new[] { Cellule(4592), Cellule(4593), Cellule(4594) });
         }
+
+        [Fact]
+        public void Calculer_counts_each_account_once_with_its_sign_and_no_negative_deduction()
+        {
+            Periode("2");
+            Balance();
+            string p = Data.ID_Periode;
+            Execute("insert into is_balance(compte,intitule,solde_debiteur,solde_crediteur,mouv_credit,solde,periode) values" +
+                "('11190000','Capital souscrit non appelé',100000,0,0,100000," + p + ")," +
+                "('71180000','Ventes des exercices antérieurs',0,5000,0,-5000," + p + ")," +
+                "('71280000','Transferts des exercices antérieurs',0,8000,0,-8000," + p + ")," +
+                "('71296000','Rabais sur transferts',1000,0,0,1000," + p + ")," +
+                "('75940000','Reprises sur provisions réglementées',0,3000,3000,-3000," + p + ")");
+            // A deduction of 5 000 capped at 100 000 * 0.1 - 20 000 of tax already paid.
+            Execute("insert into is_cellules_valeur(code_cellule,valeur,periode,id_tableau) values" +
+                "(13420,100000," + p + ",1),(13411,100000," + p + ",1),(13417,20000," + p + ",1)");
+            var calcul = new Calculer();
+            calcul.Load();
+            calcul.Tab_Passif_S();
+            calcul.Tab_02();
+            calcul.Tab_06();
+            calcul.Tab_09();
+            calcul.Tab_14();
+            calcul.UnLoad();
+            // Uncalled capital is taken off the equity, 7118 is counted in the second column only,
+            // 71296 is netted once, a reversal is a positive amount and the deduction stays at 0.
+            Assert.Equal(new[] { -100000m, 550000m }, new[] { Cellule(5224), Cellule(5230) });
+            Assert.Equal(new[] { 0m, 5000m, 5000m }, new[] { Cellule(11181), Cellule(11182), Cellule(11183) });
+            Assert.Equal(7000m, Cellule(1974));
+            Assert.Equal(new[] { 3000m, 3000m }, new[] { Cellule(1790), Cellule(1850) });
+            Assert.Equal(new[] { 0m, 100000m }, new[] { Cellule(483), Cellule(493) });
+        }
     }
 }

@@ -17,6 +17,9 @@ namespace SIMPL_IS.Tests
                 f.Show();
                 Assert.Equal("1000.00", Find<TextBox>(f, "t208").Text);
                 f.toolStrip1.Items["btnModifier"].PerformClick();
+                // A letter stops the save; once it is corrected the form saves again.
+                Find<TextBox>(f, "t208").Text = "12a";
+                Assert.Throws<FormatException>(() => f.toolStrip1.Items["btnEnregistrer"].PerformClick());
                 Find<TextBox>(f, "t208").Text = "1234.5";
                 Find<TextBox>(f, "t209").Text = "10";
                 Assert.Equal(new[] { "Terminé" }, Repondre(DialogResult.OK, () => f.toolStrip1.Items["btnEnregistrer"].PerformClick()));

@@ -847,10 +847,10 @@ namespace SIMPL_IS
             {
                 // The three calls run in this order, and the clearing and reload below follow
                 // them.
-                Calculer nul = new Calculer();
-                nul.Load();
-                nul.Tab_Actif();
-                nul.UnLoad();
+                Calculer calcul = new Calculer();
+                calcul.Load();
+                calcul.Tab_Actif();
+                calcul.UnLoad();
                 // Empties every box before reloading, so no value shown earlier survives into the
                 // reloaded sheet.
                 foreach (TextBox c in tableLayoutPanel1.Controls.OfType<TextBox>())

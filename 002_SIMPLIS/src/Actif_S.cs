@@ -981,10 +981,10 @@ namespace SIMPL_IS
                 // After the recalculation the sheet is reloaded the same way as after a save.
                 // Every box and Tag is reset first, because Charger fills only the cells that have
                 // a row.
-                Calculer x = new Calculer();
-                x.Load();
-                x.Tab_Actif_S();
-                x.UnLoad();
+                Calculer calcul = new Calculer();
+                calcul.Load();
+                calcul.Tab_Actif_S();
+                calcul.UnLoad();
                 //----------------
                 foreach (TextBox item in tableLayoutPanel1.Controls.OfType<TextBox>())
                 {

@@ -408,10 +408,10 @@ namespace SIMPL_IS
       {
         // Calculer recomputes the sheet outside this form, so text and Tags are reset and reloaded
         // from the database.
-        Calculer cal = new Calculer();
-        cal.Load();
-        cal.Tab_Passif();
-        cal.UnLoad();
+        Calculer calcul = new Calculer();
+        calcul.Load();
+        calcul.Tab_Passif();
+        calcul.UnLoad();
         foreach (TextBox tb in tableLayoutPanel1.Controls.OfType<TextBox>())
         {
           tb.Text = "";

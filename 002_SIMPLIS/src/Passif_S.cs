@@ -330,10 +330,10 @@ namespace SIMPL_IS
             {
                 // Load, Tab_Passif_S and UnLoad run in this order. The boxes are then cleared and
                 // reloaded so they show what was stored.
-                Calculer go = new Calculer();
-                go.Load();
-                go.Tab_Passif_S();
-                go.UnLoad();
+                Calculer calcul = new Calculer();
+                calcul.Load();
+                calcul.Tab_Passif_S();
+                calcul.UnLoad();
                 foreach (TextBox t in tableLayoutPanel1.Controls.OfType<TextBox>())
                 {
                     t.Text = "";

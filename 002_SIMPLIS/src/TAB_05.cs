@@ -491,10 +491,10 @@ namespace SIMPL_IS
         {
             if (MessageBox.Show("Voulez vous vraiment recalculer cette feuille de la liasse fiscale ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                Calculer c = new Calculer();
-                c.Load();
-                c.Tab_05();
-                c.UnLoad();
+                Calculer calcul = new Calculer();
+                calcul.Load();
+                calcul.Tab_05();
+                calcul.UnLoad();
 
                 // Same clear-then-reload as after saving, so the screen shows only what is now
                 // stored.

@@ -962,10 +962,10 @@ namespace SIMPL_IS
             {
                 // A fresh Calculer is used, with Load, Tab_02 and UnLoad called in that order
                 // before the screen reloads.
-                Calculer U = new Calculer();
-                U.Load();
-                U.Tab_02();
-                U.UnLoad();
+                Calculer calcul = new Calculer();
+                calcul.Load();
+                calcul.Tab_02();
+                calcul.UnLoad();
                 // Every box is emptied and its Tag cleared before Charger runs. Any box that
                 // Charger does not fill ends blank instead of keeping an amount or Tag from before
                 // the recalculation.

@@ -1050,10 +1050,10 @@ namespace SIMPL_IS
         {
             if (MessageBox.Show("Voulez vous vraiment recalculer cette feuille de la liasse fiscale ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                Calculer f = new Calculer();
-                f.Load();
-                f.Tab_02_S();
-                f.UnLoad();
+                Calculer calcul = new Calculer();
+                calcul.Load();
+                calcul.Tab_02_S();
+                calcul.UnLoad();
                 
                 // Charger fills only codes that have a stored row, so every cell is cleared first.
                 // Otherwise a cell whose row is gone would keep its old text and Tag.

@@ -760,10 +760,10 @@ namespace SIMPL_IS
             if (MessageBox.Show("Voulez vous vraiment recalculer cette feuille de la liasse fiscale ?",
                     "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                Calculer obj = new Calculer();
-                obj.Load();
-                obj.Tab_08_S();
-                obj.UnLoad();
+                Calculer calcul = new Calculer();
+                calcul.Load();
+                calcul.Tab_08_S();
+                calcul.UnLoad();
                 // The cells are cleared and Tags dropped before reloading, for the same reason as
                 // after saving. Cells whose rows disappeared would otherwise keep old amounts and
                 // a stale Tag.

@@ -268,10 +268,10 @@ namespace SIMPL_IS
         {
             if (MessageBox.Show("Voulez vous vraiment recalculer cette feuille de la liasse fiscale ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                Calculer f = new Calculer();
-                f.Load();
-                f.Tab_12();
-                f.UnLoad();
+                Calculer calcul = new Calculer();
+                calcul.Load();
+                calcul.Tab_12();
+                calcul.UnLoad();
                 //nettoyer
                 foreach (TextBox item in tableLayoutPanel1.Controls.OfType<TextBox>())
                 {

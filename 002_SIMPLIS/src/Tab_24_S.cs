@@ -502,10 +502,10 @@ namespace SIMPL_IS
             DialogResult r = MessageBox.Show("Voulez vous vraiment recalculer cette feuille de la liasse fiscale ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (r == DialogResult.Yes)
             {
-                Calculer Clc = new Calculer();
-                Clc.Load();
-                Clc.Tab_24_S();
-                Clc.UnLoad();
+                Calculer calcul = new Calculer();
+                calcul.Load();
+                calcul.Tab_24_S();
+                calcul.UnLoad();
 
                 // The recalculated values reach the form only through this reload. Any unsaved
                 // entries are discarded.

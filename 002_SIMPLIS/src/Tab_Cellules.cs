@@ -169,10 +169,10 @@ namespace SIMPL_IS
         {
             if (MessageBox.Show("Voulez vous vraiment recalculer cette feuille de la liasse fiscale ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                Calculer nul = new Calculer();
-                nul.Load();
-                calcul(nul);
-                nul.UnLoad();
+                Calculer calculer = new Calculer();
+                calculer.Load();
+                calcul(calculer);
+                calculer.UnLoad();
                 Charger();
             }
         }

@@ -196,7 +196,7 @@ namespace SIMPL_IS
             this.T9790.TabIndex = 39;
             this.T9790.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9790.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9790.Validated += new System.EventHandler(this.T1721_Validated);
+            this.T9790.Validated += new System.EventHandler(this.T9790_Validated);
             // 
             // T12064
             // 
@@ -246,7 +246,7 @@ namespace SIMPL_IS
             this.T9789.TabIndex = 31;
             this.T9789.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9789.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9789.Validated += new System.EventHandler(this.T1719_Validated);
+            this.T9789.Validated += new System.EventHandler(this.T9789_Validated);
             // 
             // T9796
             // 
@@ -272,7 +272,7 @@ namespace SIMPL_IS
             this.T9788.TabIndex = 27;
             this.T9788.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9788.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9788.Validated += new System.EventHandler(this.T1718_Validated);
+            this.T9788.Validated += new System.EventHandler(this.T9788_Validated);
             // 
             // T9795
             // 
@@ -298,7 +298,7 @@ namespace SIMPL_IS
             this.T9787.TabIndex = 23;
             this.T9787.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9787.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9787.Validated += new System.EventHandler(this.T1717_Validated);
+            this.T9787.Validated += new System.EventHandler(this.T9787_Validated);
             // 
             // T9794
             // 
@@ -350,7 +350,7 @@ namespace SIMPL_IS
             this.T9756.TabIndex = 15;
             this.T9756.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9756.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9756.Validated += new System.EventHandler(this.T1654_Validated_1);
+            this.T9756.Validated += new System.EventHandler(this.T9756_Validated);
             // 
             // T9760
             // 
@@ -376,7 +376,7 @@ namespace SIMPL_IS
             this.T9755.TabIndex = 11;
             this.T9755.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9755.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9755.Validated += new System.EventHandler(this.T1653_Validated);
+            this.T9755.Validated += new System.EventHandler(this.T9755_Validated);
             // 
             // T9757
             // 
@@ -489,7 +489,7 @@ namespace SIMPL_IS
             this.T9782.TabIndex = 38;
             this.T9782.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9782.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9782.Validated += new System.EventHandler(this.T1713_Validated);
+            this.T9782.Validated += new System.EventHandler(this.T9782_Validated);
             // 
             // T9774
             // 
@@ -502,7 +502,7 @@ namespace SIMPL_IS
             this.T9774.TabIndex = 37;
             this.T9774.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9774.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9774.Validated += new System.EventHandler(this.T1705_Validated);
+            this.T9774.Validated += new System.EventHandler(this.T9774_Validated);
             // 
             // T12062
             // 
@@ -539,7 +539,7 @@ namespace SIMPL_IS
             this.T9781.TabIndex = 30;
             this.T9781.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9781.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9781.Validated += new System.EventHandler(this.T1711_Validated);
+            this.T9781.Validated += new System.EventHandler(this.T9781_Validated);
             // 
             // T9773
             // 
@@ -552,7 +552,7 @@ namespace SIMPL_IS
             this.T9773.TabIndex = 29;
             this.T9773.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9773.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9773.Validated += new System.EventHandler(this.T1703_Validated);
+            this.T9773.Validated += new System.EventHandler(this.T9773_Validated);
             // 
             // T9780
             // 
@@ -565,7 +565,7 @@ namespace SIMPL_IS
             this.T9780.TabIndex = 26;
             this.T9780.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9780.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9780.Validated += new System.EventHandler(this.T1710_Validated);
+            this.T9780.Validated += new System.EventHandler(this.T9780_Validated);
             // 
             // T9772
             // 
@@ -578,7 +578,7 @@ namespace SIMPL_IS
             this.T9772.TabIndex = 25;
             this.T9772.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9772.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9772.Validated += new System.EventHandler(this.T1702_Validated);
+            this.T9772.Validated += new System.EventHandler(this.T9772_Validated);
             // 
             // T9779
             // 
@@ -591,7 +591,7 @@ namespace SIMPL_IS
             this.T9779.TabIndex = 22;
             this.T9779.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9779.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9779.Validated += new System.EventHandler(this.T1709_Validated);
+            this.T9779.Validated += new System.EventHandler(this.T9779_Validated);
             // 
             // T9771
             // 
@@ -604,7 +604,7 @@ namespace SIMPL_IS
             this.T9771.TabIndex = 21;
             this.T9771.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9771.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9771.Validated += new System.EventHandler(this.T1701_Validated);
+            this.T9771.Validated += new System.EventHandler(this.T9771_Validated);
             // 
             // T9778
             // 
@@ -643,7 +643,7 @@ namespace SIMPL_IS
             this.T9751.TabIndex = 14;
             this.T9751.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9751.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9751.Validated += new System.EventHandler(this.T1633_Validated_1);
+            this.T9751.Validated += new System.EventHandler(this.T9751_Validated);
             // 
             // T9746
             // 
@@ -656,7 +656,7 @@ namespace SIMPL_IS
             this.T9746.TabIndex = 13;
             this.T9746.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9746.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9746.Validated += new System.EventHandler(this.T1628_Validated_1);
+            this.T9746.Validated += new System.EventHandler(this.T9746_Validated);
             // 
             // T9750
             // 
@@ -669,7 +669,7 @@ namespace SIMPL_IS
             this.T9750.TabIndex = 10;
             this.T9750.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9750.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9750.Validated += new System.EventHandler(this.T1632_Validated);
+            this.T9750.Validated += new System.EventHandler(this.T9750_Validated);
             // 
             // T9745
             // 
@@ -682,7 +682,7 @@ namespace SIMPL_IS
             this.T9745.TabIndex = 9;
             this.T9745.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.T9745.Validating += new System.ComponentModel.CancelEventHandler(this.txt_Validating);
-            this.T9745.Validated += new System.EventHandler(this.T1627_Validated);
+            this.T9745.Validated += new System.EventHandler(this.T9745_Validated);
             // 
             // T9747
             // 

@@ -214,7 +214,7 @@ namespace SIMPL_IS
         /// The order matters. The column subtotal comes first, then the row end, then tot_2_4.
         /// tot_2_4 sums the two row-end cells, so it must run after cum has written them.
         /// </summary>
-        private void T1627_Validated(object sender, EventArgs e)
+        private void T9745_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -225,7 +225,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1628_Validated_1(object sender, EventArgs e)
+        private void T9746_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -236,7 +236,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1632_Validated(object sender, EventArgs e)
+        private void T9750_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -247,7 +247,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1633_Validated_1(object sender, EventArgs e)
+        private void T9751_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -258,7 +258,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1653_Validated(object sender, EventArgs e)
+        private void T9755_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -269,7 +269,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1654_Validated_1(object sender, EventArgs e)
+        private void T9756_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -369,7 +369,7 @@ namespace SIMPL_IS
         /// The order is the same as in the intangible handlers. tot_3_4 reads the row end that the
         /// cum call just wrote, so the cum call must come first.
         /// </summary>
-        private void T1701_Validated(object sender, EventArgs e)
+        private void T9771_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -380,7 +380,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1702_Validated(object sender, EventArgs e)
+        private void T9772_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -391,7 +391,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1703_Validated(object sender, EventArgs e)
+        private void T9773_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -413,7 +413,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1705_Validated(object sender, EventArgs e)
+        private void T9774_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -443,7 +443,7 @@ namespace SIMPL_IS
                 (sender as TextBox).Modified = false;
             }
         }
-        private void T1709_Validated(object sender, EventArgs e)
+        private void T9779_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -454,7 +454,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1710_Validated(object sender, EventArgs e)
+        private void T9780_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -465,7 +465,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1711_Validated(object sender, EventArgs e)
+        private void T9781_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -487,7 +487,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1713_Validated(object sender, EventArgs e)
+        private void T9782_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -518,7 +518,7 @@ namespace SIMPL_IS
                 (sender as TextBox).Modified = false;
             }
         }
-        private void T1717_Validated(object sender, EventArgs e)
+        private void T9787_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -529,7 +529,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1718_Validated(object sender, EventArgs e)
+        private void T9788_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -540,7 +540,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1719_Validated(object sender, EventArgs e)
+        private void T9789_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {
@@ -562,7 +562,7 @@ namespace SIMPL_IS
             }
         }
 
-        private void T1721_Validated(object sender, EventArgs e)
+        private void T9790_Validated(object sender, EventArgs e)
         {
             if ((sender as TextBox).Modified)
             {

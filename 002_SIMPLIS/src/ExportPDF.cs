@@ -540,7 +540,7 @@ namespace SIMPL_IS
         /// </summary>
         void SubreportProcessing(object sender, SubreportProcessingEventArgs e)
         {
-            DataTable table820 = new DataTable();
+            DataTable table821 = new DataTable();
             DataTable table824 = new DataTable();
             DataTable table827 = new DataTable();
             DataTable table829 = new DataTable();
@@ -561,10 +561,10 @@ namespace SIMPL_IS
                     // query. It is closed after the last one.
                     using (SqlDataReader reader = command.ExecuteReader())
                     {
-                        table820.BeginLoadData();
-                        table820.Load(reader);
+                        table821.BeginLoadData();
+                        table821.Load(reader);
                         reader.Close();
-                        table820.EndLoadData();
+                        table821.EndLoadData();
                     }
 
                     command.CommandText = "select * from is_tab_03_annexe where code=824 and periode=@periode";
@@ -600,12 +600,12 @@ namespace SIMPL_IS
 
             // An annex with no rows gets one blank row, so the subreport still renders one row of
             // empty cells.
-            if (table820.Rows.Count == 0) table820.Rows.Add();
+            if (table821.Rows.Count == 0) table821.Rows.Add();
             if (table824.Rows.Count == 0) table824.Rows.Add();
             if (table827.Rows.Count == 0) table827.Rows.Add();
             if (table829.Rows.Count == 0) table829.Rows.Add();
 
-            ReportDataSource datasource = new ReportDataSource("DataSet1", table820);
+            ReportDataSource datasource = new ReportDataSource("DataSet1", table821);
             ReportDataSource datasource2 = new ReportDataSource("DataSet2", table824);
             ReportDataSource datasource3 = new ReportDataSource("DataSet3", table827);
             ReportDataSource datasource4 = new ReportDataSource("DataSet4", table829);

@@ -72,16 +72,16 @@ namespace SIMPL_IS
             switch (n)
             {
                 case 0: //Actif
-                    Actif F1 = new Actif();
-                    show_form(F1);
+                    Actif F0 = new Actif();
+                    show_form(F0);
                     // The merge comes after show_form, because show_form reverts the current
                     // merge. Merging first would be undone at once.
-                    ToolStripManager.Merge(F1.toolStrip1, this.toolStrip1);
+                    ToolStripManager.Merge(F0.toolStrip1, this.toolStrip1);
                     break;
                 case 1: //Passif
-                    Passif F0 = new Passif();
-                    show_form(F0);
-                    ToolStripManager.Merge(F0.toolStrip1, this.toolStrip1);
+                    Passif F1 = new Passif();
+                    show_form(F1);
+                    ToolStripManager.Merge(F1.toolStrip1, this.toolStrip1);
                     break;
                 case 2: //Tab 02
                     Tab_02 F2 = new Tab_02();

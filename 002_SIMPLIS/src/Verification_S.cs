@@ -149,8 +149,7 @@ namespace SIMPL_IS
             }
             else
             {
-                double d = Convert.ToDouble(obj);
-                return d;
+                return Convert.ToDouble(obj);
             }
         }
 

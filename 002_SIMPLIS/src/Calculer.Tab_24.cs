@@ -20,12 +20,12 @@ namespace SIMPL_IS
 
             /*Code 13385 = Prix d'achat des marchandises vendues*/
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=13385 and periode={0}", id_periode_n);
-            double c293 = Convert.ToDouble(command.ExecuteScalar());
+            double c13385 = Convert.ToDouble(command.ExecuteScalar());
             /*Code 293 = Achats des marchandises vendues*/
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=293 and periode={0}", id_periode_n);
-            double c294 = Convert.ToDouble(command.ExecuteScalar());
+            double c293 = Convert.ToDouble(command.ExecuteScalar());
             //V = 1
-            double total1 = c293 - c294;
+            double total1 = c13385 - c293;
 
             /*Code 298= Matières et fournitures consommées*/
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=298 and periode={0}", id_periode_n);
@@ -39,8 +39,8 @@ namespace SIMPL_IS
             double total3 = total1 - total2;
 
             // encode 
-            executer(14113, 203, c293);//(1)
-            executer(14114, 203, c294);//(2)
+            executer(14113, 203, c13385);//(1)
+            executer(14114, 203, c293);//(2)
             executer(14116, 203, c298);//(3)
             executer(14117, 203, c13373);//  (4)
             executer(14115, 203, total1);//=AI193-AI194	(5)
@@ -69,8 +69,8 @@ namespace SIMPL_IS
                 command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=14119 and periode={0}", id_periode_n1);
                 v7 = Convert.ToDouble(command.ExecuteScalar());
             }
-            variation(c293, v1, 14127, 14134);//1
-            variation(c294, v2, 14135, 14128);//2
+            variation(c13385, v1, 14127, 14134);//1
+            variation(c293, v2, 14135, 14128);//2
             variation(total1, v3, 14129, 14136);//3
             variation(c298, v4, 14137, 14130);//4
             variation(c13373, v5, 14131, 14138);//5
@@ -86,7 +86,7 @@ namespace SIMPL_IS
             double total, total2_7;
             double t11 = 0;
             double t13 = 0;
-            double t14, t21, t9, t9_10, tmp;
+            double t14, t21, t9, t9_10, c10065;
             double t41 = 0;
             /*Code 1383 = Subvention d'exploitation*/
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=1383 and periode={0}", (id_periode_n));
@@ -190,10 +190,10 @@ namespace SIMPL_IS
             executer(14239, 203, t21);
             /*Code 10065 = Impôts et taxes indirects*/
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=10065 and periode={0}", (id_periode_n));
-            tmp = Convert.ToDouble(command.ExecuteScalar());
-            executer(14240, 203, tmp);
+            c10065 = Convert.ToDouble(command.ExecuteScalar());
+            executer(14240, 203, c10065);
 
-            t41 = t9_10 + t14 + t21 + tmp;
+            t41 = t9_10 + t14 + t21 + c10065;
             executer(14266, 203, t41);
             // tableau 14
 
@@ -285,50 +285,50 @@ namespace SIMPL_IS
             // tableau 6
             /*Code 1372 = Bénéfice attribué ou perte transférée*/
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=1372 and periode={0}", (id_periode_n));
-            double c132 = Convert.ToDouble(command.ExecuteScalar());
-            executer(15006, 320, c132);
+            double montant = Convert.ToDouble(command.ExecuteScalar());
+            executer(15006, 320, montant);
             /*Code 1381 = Impôts sur le résultat*/
-            double total = c132;
+            double total = montant;
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=1381 and periode={0}", (id_periode_n));
-            c132 = Convert.ToDouble(command.ExecuteScalar());
-            executer(15007, 320, c132);
-            total = total - c132;
+            montant = Convert.ToDouble(command.ExecuteScalar());
+            executer(15007, 320, montant);
+            total = total - montant;
             /* Code 1382 = Résultat net */
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=1382 and periode={0}", (id_periode_n));
-            c132 = Convert.ToDouble(command.ExecuteScalar());
-            executer(15008, 320, c132);
-            total = total + c132;
+            montant = Convert.ToDouble(command.ExecuteScalar());
+            executer(15008, 320, montant);
+            total = total + montant;
             /*Codes (1375,1376,1377) = Revenus globaux/Past/Futur sesdits */
             command.CommandText = string.Format("select isnull(sum(valeur),0) from is_cellules_valeur where code_cellule in (1375,1376,1377) and periode={0}", (id_periode_n));
-            c132 = Convert.ToDouble(command.ExecuteScalar());
+            montant = Convert.ToDouble(command.ExecuteScalar());
             command.CommandText = string.Format("select isnull(sum(valeur),0) from is_cellules_valeur where code_cellule in (1378,1379,1380) and periode={0}", (id_periode_n));
-            c132 = c132 - Convert.ToDouble(command.ExecuteScalar());
-            executer(15009, 320, c132);
-            total = total + c132;
+            montant = montant - Convert.ToDouble(command.ExecuteScalar());
+            executer(15009, 320, montant);
+            total = total + montant;
             executer(15005, 320, total);
 
 
 
             // tableau 5
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=5234 and periode={0}", (id_periode_n));
-            double c13 = Convert.ToDouble(command.ExecuteScalar());
+            double c5234 = Convert.ToDouble(command.ExecuteScalar());
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=4619 and periode={0}", (id_periode_n));
-            double f14 = Convert.ToDouble(command.ExecuteScalar());
-            double total1 = c13 - f14;
+            double c4619 = Convert.ToDouble(command.ExecuteScalar());
+            double total1 = c5234 - c4619;
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=4669 and periode={0}", (id_periode_n));
-            double se21 = Convert.ToDouble(command.ExecuteScalar());
+            double c4669 = Convert.ToDouble(command.ExecuteScalar());
 
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=5260 and periode={0}", (id_periode_n));
-            double se20 = Convert.ToDouble(command.ExecuteScalar());
+            double c5260 = Convert.ToDouble(command.ExecuteScalar());
 
-            double total2 = se21 - se20;
+            double total2 = c4669 - c5260;
             double total3 = total1 - total2;
             // 
-            executer(15023, 320, c13);//(1)
-            executer(15024, 320, f14);//(2)
+            executer(15023, 320, c5234);//(1)
+            executer(15024, 320, c4619);//(2)
             executer(15025, 320, total1);//=K9-K10 (3)
-            executer(15026, 320, se21);//(4)
-            executer(15027, 320, se20);//(5)
+            executer(15026, 320, c4669);//(4)
+            executer(15027, 320, c5260);//(5)
             executer(15028, 320, total2);//= K12-K13 (6)
             executer(15029, 320, total3);// =K11-K14 (7)
 
@@ -353,14 +353,14 @@ namespace SIMPL_IS
                 command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=15029 and periode={0}", id_periode_n1);
                 t31 = Convert.ToDouble(command.ExecuteScalar());
             }
-            variation2(c13, t25, 15039, 15047);//1
+            variation2(c5234, t25, 15039, 15047);//1
 
-            variation2(f14, t26, 15048, 15040);//2
+            variation2(c4619, t26, 15048, 15040);//2
             double total2_1, total2_0;
 
             variation2(total1, t27, 15041, 15049, out total2_1, out total2_0);///3
-            variation2(se21, t28, 15050, 15042);//4                  
-            variation2(se20, t29, 15043, 15051);//5
+            variation2(c4669, t28, 15050, 15042);//4                  
+            variation2(c5260, t29, 15043, 15051);//5
             double total3_1, total3_0;
             // The out arguments are given in reverse order (total3_0, total3_1). For line 6 the
             // increase cell is the first one, so the pairing in the sums below follows that order.

@@ -632,14 +632,14 @@ namespace SIMPL_IS
             double montant;
             object temp;
             double ventes_n = 0;
-            double resultat_exploitation_n = 0;
-            double resultat_net_n = 0;
+            double valeur_ajoutee_n = 0;
+            double chiffre_affaires_n = 0;
             temp = dvN.Table.Compute("sum(solde)", "compte like '711%'");
             montant = temp is System.DBNull ? 0 : -System.Convert.ToDouble(temp);
             executer(5309, 78, montant);
             ventes_n += montant;
-            resultat_net_n += montant;
-            double production_n = montant;
+            chiffre_affaires_n += montant;
+            double marge_brute_n = montant;
             // Several rows are written to two cells with the same amount, because the same figure
             // appears in two places of the form.
             executer(5369, 78, montant);
@@ -651,22 +651,22 @@ namespace SIMPL_IS
             temp = dvN.Table.Compute("sum(solde)", "compte like '7128%'");
             montant += temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5310, 78, montant);
-            double stocks_n = montant;
+            double ventes_biens_services_n = montant;
             ventes_n += montant;
-            resultat_net_n += montant;
-            executer(17909, 78, resultat_net_n);
+            chiffre_affaires_n += montant;
+            executer(17909, 78, chiffre_affaires_n);
             temp = dvN.Table.Compute("sum(solde)", "compte like '713%'");
             montant = temp is System.DBNull ? 0 : -System.Convert.ToDouble(temp);
             executer(5311, 78, montant);
             ventes_n += montant;
-            resultat_exploitation_n += montant;
+            valeur_ajoutee_n += montant;
             executer(5371, 78, montant);
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '714%'");
             montant = temp is System.DBNull ? 0 : -System.Convert.ToDouble(temp);
             executer(5312, 78, montant);
             ventes_n += montant;
-            resultat_exploitation_n += montant;
+            valeur_ajoutee_n += montant;
             executer(5372, 78, montant);
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '716%'");
@@ -702,68 +702,68 @@ namespace SIMPL_IS
             executer(5361, 78, montant);
             production_immobilisee_n = montant;
             biens_n += montant;
-            resultat_net_n += montant;
+            chiffre_affaires_n += montant;
             executer(17910, 78, montant);
 
-            executer(5370, 78, stocks_n + production_immobilisee_n);
+            executer(5370, 78, ventes_biens_services_n + production_immobilisee_n);
 
-            // The running resultat_net_n is folded in here, after the 7128 amount was added on
+            // The running chiffre_affaires_n is folded in here, after the 7128 amount was added on
             // line 650. Moving this line earlier would leave that amount out.
-            resultat_exploitation_n += resultat_net_n;
+            valeur_ajoutee_n += chiffre_affaires_n;
 
-            executer(17911, 78, resultat_net_n);
+            executer(17911, 78, chiffre_affaires_n);
 
             executer(5368, 78, biens_n);
 
-            // achats_n starts from the sales and goods totals. consommation_n is then increased by
+            // total_i_n starts from the sales and goods totals. total_produits_n is then increased by
             // the 75 income on line 803.
-            double achats_n = ventes_n + biens_n;
-            double consommation_n = achats_n;
-            executer(5377, 78, achats_n);
+            double total_i_n = ventes_n + biens_n;
+            double total_produits_n = total_i_n;
+            executer(5377, 78, total_i_n);
 
-            double marge_commerciale_n = 0;
-            double valeur_ajoutee_n = 0;
-            double emploi_n = 0;
-            double subvention_n = 0;
+            double total_ii_propres_n = 0;
+            double total_ii_n = 0;
+            double total_ii_anterieurs_n = 0;
+            double total_ligne_n = 0;
             temp = dvN.Table.Compute("sum(solde)", "compte like '611%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             temp = dvN.Table.Compute("sum(solde)", "compte like '6118%'");
             montant -= temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5327, 78, montant);
-            subvention_n += montant;
-            marge_commerciale_n += montant;
+            total_ligne_n += montant;
+            total_ii_propres_n += montant;
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '6118%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5387, 78, montant);
-            subvention_n += montant;
-            emploi_n += montant;
+            total_ligne_n += montant;
+            total_ii_anterieurs_n += montant;
             // The combined 611 figure is subtracted from the operating result and from production
             // here. Later groups change only the operating result, and only for 612 and 614.
-            resultat_exploitation_n -= subvention_n;
-            production_n -= subvention_n;
-            executer(5396, 78, subvention_n);
+            valeur_ajoutee_n -= total_ligne_n;
+            marge_brute_n -= total_ligne_n;
+            executer(5396, 78, total_ligne_n);
 
-            // subvention_n is reset before each group, so cells 5397 to 5403 each hold only their
+            // total_ligne_n is reset before each group, so cells 5397 to 5403 each hold only their
             // own group's sum.
-            subvention_n = 0;
+            total_ligne_n = 0;
             temp = dvN.Table.Compute("sum(solde)", "compte like '612%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             temp = dvN.Table.Compute("sum(solde)", "compte like '6128%'");
             montant -= temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5328, 78, montant);
-            subvention_n += montant;
-            marge_commerciale_n += montant;
+            total_ligne_n += montant;
+            total_ii_propres_n += montant;
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '6128%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5388, 78, montant);
-            subvention_n += montant;
-            emploi_n += montant;
-            resultat_exploitation_n -= subvention_n;
-            executer(5397, 78, subvention_n);
+            total_ligne_n += montant;
+            total_ii_anterieurs_n += montant;
+            valeur_ajoutee_n -= total_ligne_n;
+            executer(5397, 78, total_ligne_n);
 
-            subvention_n = 0;
+            total_ligne_n = 0;
             // This range runs from 613 to 614 together, excluding 6148, which gets its own cell on
             // line 714.
             temp = dvN.Table.Compute("sum(solde)", "compte >= '61300000' and compte <= '61499999'");
@@ -771,96 +771,96 @@ namespace SIMPL_IS
             temp = dvN.Table.Compute("sum(solde)", "compte like '6148%'");
             montant -= temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5329, 78, montant);
-            subvention_n += montant;
-            marge_commerciale_n += montant;
+            total_ligne_n += montant;
+            total_ii_propres_n += montant;
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '6148%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5389, 78, montant);
-            subvention_n += montant;
-            emploi_n += montant;
-            resultat_exploitation_n -= subvention_n;
-            executer(5398, 78, subvention_n);
+            total_ligne_n += montant;
+            total_ii_anterieurs_n += montant;
+            valeur_ajoutee_n -= total_ligne_n;
+            executer(5398, 78, total_ligne_n);
 
-            subvention_n = 0;
+            total_ligne_n = 0;
             temp = dvN.Table.Compute("sum(solde)", "compte like '616%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             temp = dvN.Table.Compute("sum(solde)", "compte like '6168%'");
             montant -= temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5330, 78, montant);
-            subvention_n += montant;
-            marge_commerciale_n += montant;
+            total_ligne_n += montant;
+            total_ii_propres_n += montant;
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '6168%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5390, 78, montant);
-            subvention_n += montant;
-            emploi_n += montant;
-            executer(5399, 78, subvention_n);
+            total_ligne_n += montant;
+            total_ii_anterieurs_n += montant;
+            executer(5399, 78, total_ligne_n);
 
-            subvention_n = 0;
+            total_ligne_n = 0;
             temp = dvN.Table.Compute("sum(solde)", "compte like '617%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             temp = dvN.Table.Compute("sum(solde)", "compte like '6178%'");
             montant -= temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5331, 78, montant);
-            subvention_n += montant;
-            marge_commerciale_n += montant;
+            total_ligne_n += montant;
+            total_ii_propres_n += montant;
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '6178%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5391, 78, montant);
-            subvention_n += montant;
-            emploi_n += montant;
-            executer(5400, 78, subvention_n);
+            total_ligne_n += montant;
+            total_ii_anterieurs_n += montant;
+            executer(5400, 78, total_ligne_n);
 
-            subvention_n = 0;
+            total_ligne_n = 0;
             // The 618 and 63 groups have no separate 8 sub-account cell, so each group cell equals
             // the single amount.
             temp = dvN.Table.Compute("sum(solde)", "compte like '618%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5332, 78, montant);
-            subvention_n += montant;
-            marge_commerciale_n += montant;
-            executer(5401, 78, subvention_n);
+            total_ligne_n += montant;
+            total_ii_propres_n += montant;
+            executer(5401, 78, total_ligne_n);
 
-            subvention_n = 0;
+            total_ligne_n = 0;
             temp = dvN.Table.Compute("sum(solde)", "compte like '619%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             temp = dvN.Table.Compute("sum(solde)", "compte like '6198%'");
             montant -= temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5333, 78, montant);
-            subvention_n += montant;
-            marge_commerciale_n += montant;
+            total_ligne_n += montant;
+            total_ii_propres_n += montant;
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '6198%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5393, 78, montant);
-            subvention_n += montant;
-            emploi_n += montant;
-            executer(5402, 78, subvention_n);
+            total_ligne_n += montant;
+            total_ii_anterieurs_n += montant;
+            executer(5402, 78, total_ligne_n);
 
-            subvention_n = 0;
+            total_ligne_n = 0;
             temp = dvN.Table.Compute("sum(solde)", "compte like '63%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5334, 78, montant);
-            subvention_n += montant;
-            marge_commerciale_n += montant;
-            executer(5403, 78, subvention_n);
+            total_ligne_n += montant;
+            total_ii_propres_n += montant;
+            executer(5403, 78, total_ligne_n);
 
-            executer(5335, 78, marge_commerciale_n);
+            executer(5335, 78, total_ii_propres_n);
 
-            executer(5395, 78, emploi_n);
+            executer(5395, 78, total_ii_anterieurs_n);
 
-            valeur_ajoutee_n = marge_commerciale_n + emploi_n;
-            double valeur_ajoutee_n2 = valeur_ajoutee_n;
-            executer(5404, 78, valeur_ajoutee_n);
+            total_ii_n = total_ii_propres_n + total_ii_anterieurs_n;
+            double total_charges_n = total_ii_n;
+            executer(5404, 78, total_ii_n);
 
-            // This is the difference between achats_n and the combined value of the first-column
+            // This is the difference between total_i_n and the combined value of the first-column
             // and sub-account charges.
-            double impot_n = achats_n - valeur_ajoutee_n;
+            double resultat_courant_n = total_i_n - total_ii_n;
 
-            executer(5415, 78, impot_n);
+            executer(5415, 78, resultat_courant_n);
 
             double expl_commerciale_n = 0, cout_n = 0;
             temp = dvN.Table.Compute("sum(solde)", "compte like '75%'");
@@ -871,7 +871,7 @@ namespace SIMPL_IS
             expl_commerciale_n += montant;
             cout_n += montant;
             executer(5419, 78, montant);
-            consommation_n += montant;
+            total_produits_n += montant;
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '65%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
@@ -879,7 +879,7 @@ namespace SIMPL_IS
             expl_commerciale_n += montant;
             cout_n -= montant;
             executer(5420, 78, montant);
-            valeur_ajoutee_n2 += montant;
+            total_charges_n += montant;
 
             executer(12096, 78, expl_commerciale_n);
 
@@ -888,41 +888,41 @@ namespace SIMPL_IS
             executer(12098, 78, charge_personnel_n);
 
             executer(5424, 78, cout_n);
-            double rsf_n = impot_n + cout_n;
-            executer(5427, 78, rsf_n);
+            double resultat_avant_impots_n = resultat_courant_n + cout_n;
+            executer(5427, 78, resultat_avant_impots_n);
 
-            double charge_nette_n = 0;
+            double impots_resultat_n = 0;
             temp = dvN.Table.Compute("sum(solde)", "compte like '670%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             // 670 is split into the part without 6708 (cell 5347) and 6708 alone (cell 5431).
-            // charge_nette_n gets back the full 670 total.
+            // impots_resultat_n gets back the full 670 total.
             temp = dvN.Table.Compute("sum(solde)", "compte like '6708%'");
             montant -= temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5347, 78, montant);
-            charge_nette_n += montant;
+            impots_resultat_n += montant;
 
             temp = dvN.Table.Compute("sum(solde)", "compte like '6708%'");
             montant = temp is System.DBNull ? 0 : System.Convert.ToDouble(temp);
             executer(5431, 78, montant);
-            charge_nette_n += montant;
-            valeur_ajoutee_n2 += charge_nette_n;
-            executer(5432, 78, charge_nette_n);
+            impots_resultat_n += montant;
+            total_charges_n += impots_resultat_n;
+            executer(5432, 78, impots_resultat_n);
 
-            // The final result is rsf_n minus the net 670 charge. For example, 900 - 150 = 750.
-            double resultat_net_n2 = rsf_n - charge_nette_n;
+            // The final result is resultat_avant_impots_n minus the net 670 charge. For example, 900 - 150 = 750.
+            double resultat_net_n2 = resultat_avant_impots_n - impots_resultat_n;
             executer(5435, 78, resultat_net_n2);
 
-            executer(5438, 78, consommation_n);
+            executer(5438, 78, total_produits_n);
 
-            executer(5441, 78, valeur_ajoutee_n2);
+            executer(5441, 78, total_charges_n);
             // A second result is derived from consumption minus the adjusted value-added figure,
             // and stored separately from cell 5435.
-            double resultat_net_n3 = consommation_n - valeur_ajoutee_n2;
+            double resultat_net_n3 = total_produits_n - total_charges_n;
             executer(5444, 78, resultat_net_n3);
 
-            executer(5447, 78, production_n);
+            executer(5447, 78, marge_brute_n);
 
-            executer(5450, 78, resultat_exploitation_n);
+            executer(5450, 78, valeur_ajoutee_n);
 
             // The carry-over runs only after all of table 78 is filled.
             Exercice_precedent(78);

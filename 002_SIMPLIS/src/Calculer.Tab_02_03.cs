@@ -23,7 +23,7 @@ namespace SIMPL_IS
 			// the third cell of each row holds their sum.
 			double montant_n, montant_n1;
 			object temp;
-			double total_a_n = 0, total_a_n1 = 0, diff = 0;
+			double total_a_n = 0, total_a_n1 = 0, total_a = 0;
 
             // These three cells of group A are stored as zero, so the rows exist even though
             // nothing is summed into them here.
@@ -146,11 +146,11 @@ namespace SIMPL_IS
 
             executer(11216, 6, total_a_n);
             executer(11217, 6, total_a_n1);
-			// diff holds the row total for group A. It equals total_a_n + total_a_n1 and is reused
+			// total_a holds the row total for group A. It equals total_a_n + total_a_n1 and is reused
 			// by the derived totals further down.
-			diff = total_a_n + total_a_n1;
+			total_a = total_a_n + total_a_n1;
 
-            executer(11218, 6, diff);
+            executer(11218, 6, total_a);
 
 			double total_b_n = 0, total_b_n1 = 0, total_b = 0;
 
@@ -282,7 +282,7 @@ namespace SIMPL_IS
 			// 600 give 400.
 			double va_n = total_a_n - total_b_n;
 			double va_n1 = total_a_n1 - total_b_n1;
-			double va = diff - total_b;
+			double va = total_a - total_b;
 
             executer(11231, 6, va_n);
             executer(11232, 6, va_n1);
@@ -597,7 +597,7 @@ namespace SIMPL_IS
 			// gives a cross-check for the summing.
 			double total_h0_n = total_a_n + total_c_n + total_e_n;
 			double total_h0_n1 = total_a_n1 + total_c_n1 + total_e_n1;
-			double total_h0 = diff + total_c + total_e;
+			double total_h0 = total_a + total_c + total_e;
             executer(11426, 6, total_h0_n);
             executer(11427, 6, total_h0_n1);
             executer(11428, 6, total_h0);
@@ -963,15 +963,15 @@ namespace SIMPL_IS
             // The signed result is split in two. A profit goes to 817 with the deficit at 0, and a
             // loss goes to 820 as a positive amount. For example, -300 gives 817 = 0 and 820 =
             // 300, while 500 gives 817 = 500 and 820 = 0.
-            double ir = montant;
+            double deficit = montant;
             if (montant < 0)
                 montant = 0;
             executer(817, 7, montant);
-            if (ir > 0)
-                ir = 0;
+            if (deficit > 0)
+                deficit = 0;
             else
-                ir = -ir;
-            executer(820, 7, ir);
+                deficit = -deficit;
+            executer(820, 7, deficit);
             
             // The pattern '6__8%' matches any class-6 account whose fourth digit is 8, such as
             // 6118 or 6318. 658 accounts are excluded here and go under code 824 instead, so no
@@ -1001,13 +1001,13 @@ namespace SIMPL_IS
             montant += total_ip;
 
             executer(833, 7, montant);
-            executer(834, 7, ir);
+            executer(834, 7, deficit);
 
             // The same difference is clipped two ways. resultat keeps only a positive value and
             // resultat2 keeps only a negative one, so at most one of them is non-zero. For
-            // example, montant 200 and ir 350 give resultat 0 and resultat2 -150.
-            double resultat = montant - ir;
-            double resultat2 = montant - ir;
+            // example, montant 200 and deficit 350 give resultat 0 and resultat2 -150.
+            double resultat = montant - deficit;
+            double resultat2 = montant - deficit;
             if (resultat < 0)
                 resultat = 0;
             if (resultat2 > 0)

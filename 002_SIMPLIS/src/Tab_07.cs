@@ -91,11 +91,11 @@ namespace SIMPL_IS
 
         private void btnImprimer_Click(object sender, EventArgs e)
         {
-            using (Impression fmodif = new Impression())
+            using (Impression impression = new Impression())
             {
-                fmodif.titre = "BIEN EN CREDIT-BAIL";
-                fmodif.table = "tab07";
-                fmodif.ShowDialog();
+                impression.titre = "BIEN EN CREDIT-BAIL";
+                impression.table = "tab07";
+                impression.ShowDialog();
             }
         }
 

@@ -113,11 +113,11 @@ namespace SIMPL_IS
         /* Imprimer */
         private void btnImprimer_Click(object sender, EventArgs e)
         {
-            using (Impression fmodif = new Impression())
+            using (Impression impression = new Impression())
             {
-                fmodif.titre = "ETAT DE REPARTITION DU CAPITAL SOCIAL";
-                fmodif.table = "tab13";
-                fmodif.ShowDialog();
+                impression.titre = "ETAT DE REPARTITION DU CAPITAL SOCIAL";
+                impression.table = "tab13";
+                impression.ShowDialog();
             }
         }
 

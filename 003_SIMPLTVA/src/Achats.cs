@@ -271,11 +271,11 @@ namespace SIMPL_TVA
             using (SqlDataReader dr = command.ExecuteReader(CommandBehavior.CloseConnection))
             {
                 dr.Read();
-                DataRow newRow = table.Rows.Find(id);
+                DataRow row = table.Rows.Find(id);
 
                 for (int i = 1; i <= nbr_champs; i++)
                 {
-                    newRow[i] = dr.GetValue(i);
+                    row[i] = dr.GetValue(i);
                 }
                 dr.Close();
             }

@@ -577,7 +577,7 @@ public void Tab_08_S()
             // Cell 481 is b + c + d, and cell 495 repeats the same sum after the deduction.
             executer(481, 5, b + c + d);
            
-            object valeur;
+            double valeur;
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=13411 and periode={0}", id_periode_n);
 
             double benefice = Convert.ToDouble(command.ExecuteScalar());
@@ -590,17 +590,17 @@ public void Tab_08_S()
             if (b < 0){
         
                 valeur = c + d + b;
-                if (Convert.ToDouble(valeur) > 0)
+                if (valeur > 0)
                 {
-                    valBenef = Convert.ToDouble(valeur) * 0.05;
+                    valBenef = valeur * 0.05;
                 }
 
 
             }else {
                 valeur = c + d;
-                if (Convert.ToDouble(valeur) > 0)
+                if (valeur > 0)
                 {
-                    valBenef = Convert.ToDouble(valeur) * 0.05;
+                    valBenef = valeur * 0.05;
                 }
             }
             double perc;
@@ -652,7 +652,7 @@ public void Tab_08_S()
             executer(475, 5, d);
             executer(481, 5, b + d);
 
-            object valeur;
+            double valeur;
             command.CommandText = string.Format("select isnull(valeur,0) from is_cellules_valeur where code_cellule=5235 and periode={0}", id_periode_n);
 
             double benefice = Convert.ToDouble(command.ExecuteScalar());
@@ -664,9 +664,9 @@ public void Tab_08_S()
             {
 
                 valeur = d + b;
-                if (Convert.ToDouble(valeur) > 0)
+                if (valeur > 0)
                 {
-                    valBenef = Convert.ToDouble(valeur) * 0.05;
+                    valBenef = valeur * 0.05;
                 }
 
 
@@ -674,9 +674,9 @@ public void Tab_08_S()
             else
             {
                 valeur = d;
-                if (Convert.ToDouble(valeur) > 0)
+                if (valeur > 0)
                 {
-                    valBenef = Convert.ToDouble(valeur) * 0.05;
+                    valBenef = valeur * 0.05;
                 }
             }
             double perc;

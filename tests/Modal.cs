@@ -70,8 +70,9 @@ namespace SIMPL.Tests
                     {
                         erreur = ExceptionDispatchInfo.Capture(ex);
                     }
+                    // Mono's message box can stay open on Close; a DialogResult ends any modal loop.
                     if (dialogue.DialogResult == DialogResult.None)
-                        dialogue.Close();
+                        dialogue.DialogResult = DialogResult.Cancel;
                 };
                 timer.Start();
                 ouvrir();

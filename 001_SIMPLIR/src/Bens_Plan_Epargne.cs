@@ -217,11 +217,11 @@ namespace SIMPL_IR
                 table.DefaultView.RowFilter = string.Empty;
             else
             {
-                // Single quotes are doubled because the RowFilter literal is quoted with them,
-                // e.g. "l'a" becomes 'l''a'. Both name orders are tested, so "nom prenom" and
-                // "prenom nom" both match.
+                // EchapperFiltre doubles single quotes because the RowFilter literal is quoted with
+                // them, e.g. "l'a" becomes 'l''a', and brackets the wildcards. Both name orders are
+                // tested, so "nom prenom" and "prenom nom" both match.
                 table.DefaultView.RowFilter = string.Format("nom+' '+prenom like '%{0}%' or prenom+' '+nom like '%{0}%'",
-                    txtRecherche.Text.Replace("'", "''"));
+                    Versements.EchapperFiltre(txtRecherche.Text));
             }
             // The label counts grid rows, which follow the filtered view, so it shows matching
             // rows rather than the period total.

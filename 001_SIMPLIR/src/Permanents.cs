@@ -220,7 +220,7 @@ namespace SIMPL_IR
             if (txtRecherche.Text.Equals(""))
                 table.DefaultView.RowFilter = String.Empty;
             else
-                table.DefaultView.RowFilter = String.Format("nom like '%{0}%'",txtRecherche.Text.Replace("'", "''"));
+                table.DefaultView.RowFilter = String.Format("nom like '%{0}%'",Versements.EchapperFiltre(txtRecherche.Text));
 
             // The grid follows the filtered view, so the count shows only the matching rows.
             Nombre();

@@ -220,7 +220,7 @@ namespace SIMPL_IR
 		/// in brackets so they match literally, and a single quote is doubled so it stays inside
 		/// the string literal. Example: "50%'a" becomes "50[%]''a".
 		/// </summary>
-		private static string EchapperFiltre(string texte)
+		internal static string EchapperFiltre(string texte)
 		{
 			StringBuilder sb = new StringBuilder();
 			foreach (char ch in texte)

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Text.RegularExpressions;
 
 namespace SIMPL_IS
 {
@@ -221,7 +222,8 @@ namespace SIMPL_IS
             else //focntionnement normal
             {
                 //on affiche les lignes dont le compte ou l'intitule correspondent au texte dans la zone
-                table.DefaultView.RowFilter = String.Format("compte like '{0}%' or intitule like '%{0}%'", txtRecherche.Text.Replace("'", "''"));
+                // The wildcards * and % and the brackets are bracketed so they match literally.
+                table.DefaultView.RowFilter = String.Format("compte like '{0}%' or intitule like '%{0}%'", Regex.Replace(txtRecherche.Text.Replace("'", "''"), @"[\[\]*%]", "[$0]"));
             }
         }
         #endregion

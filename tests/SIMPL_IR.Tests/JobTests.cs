@@ -106,6 +106,8 @@ namespace SIMPL_IR.Tests
                 list.Show();
                 Find<TextBox>(list, "txtRecherche").Text = "sara";
                 Assert.Equal("( 1 ) lignes trouvées.", Nombre(list));
+                Find<TextBox>(list, "txtRecherche").Text = "[";
+                Assert.Equal("( 0 ) lignes trouvées.", Nombre(list));
             }
         }
 

@@ -55,6 +55,8 @@ namespace SIMPL_IS.Tests
                 Assert.Single(grid.Rows);
                 Find<TextBox>(balance, "txtRecherche").Text = "banq";
                 Assert.Equal("51410000", grid.Rows[0].Cells["clNom"].Value);
+                Find<TextBox>(balance, "txtRecherche").Text = "a*b[";
+                Assert.Empty(grid.Rows);
                 Find<TextBox>(balance, "txtRecherche").Text = "";
                 Assert.Equal(4, grid.Rows.Count);
             }
